@@ -165,8 +165,8 @@ namespace fuzzytool
             {
                 // Entries whose id is -1 are skipped, so the MatLab file can hold fewer lines than
                 // rules.count.
-                if (UtilClass1.rules.RL[i].id != -1){
-                    sw.WriteLine(UtilClass1.rules.RL[i].ToExportString());
+                if (UtilClass1.rules.Rules[i].id != -1){
+                    sw.WriteLine(UtilClass1.rules.Rules[i].ToExportString());
                 }
             }
 

@@ -99,7 +99,7 @@ namespace fuzzytool
                 if (UtilClass1.rules.ToString() == "")
                 {
                     UtilClass1.rules = new UtilClass1.rulesStruct();
-                    UtilClass1.rules.init();
+                    UtilClass1.rules.Reset();
                 }
 
                 // The editor is sized from the spinner values, which the ValueChanged handlers
@@ -411,7 +411,7 @@ namespace fuzzytool
                 StreamReader sr = new StreamReader(openFileDialog1.FileName);
                 // Rules are cleared first, so loaded rules are added to an empty set rather than
                 // appended to the current ones.
-                UtilClass1.rules.init();
+                UtilClass1.rules.Reset();
 
                 string[] tempString;
                 // Split(null) splits on any whitespace. Tokens are then taken by fixed position
@@ -614,7 +614,7 @@ namespace fuzzytool
                 // A single tempRule is reused for every line. Fields not set in the loop keep
                 // their earlier values unless addRule takes its own copy.
                 UtilClass1.ruleStruct tempRule = new UtilClass1.ruleStruct();
-                tempRule.init();
+                tempRule.Reset();
                 for (int i = 0; i < length; i++)
                 {
                     tempString = sr.ReadLine().Split(null);

@@ -23,7 +23,7 @@ namespace fuzzytool
             UtilClass1.ruleState = 0;
             usedInput = new int[NoInput];
             tempRule = new UtilClass1.ruleStruct();
-            tempRule.init();
+            tempRule.Reset();
             this.enabelButtons(0, 0, 0,1,0);
         }
 

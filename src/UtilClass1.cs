@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing.Drawing2D;
 using dotnetCHARTING.WinForms;
 using System.Windows.Forms;
@@ -34,7 +35,7 @@ namespace fuzzytool
         public static int mfNextNumber;
         public struct MFstruct{
         public int id;
-        public MFTYPEenum MembershipType;
+        public MFTYPEenum MfTp;
         public double[] Mfparams;
         public void InstanciateMfParam(int paramNo) { 
             Mfparams=new double[paramNo];
@@ -59,7 +60,7 @@ namespace fuzzytool
                 mflist = new MFstruct[no];
                 for (int i = 0; i < no; i++)
                 {
-                    mflist[i].MembershipType = UtilClass1.MFTYPEenum.Trianup;
+                    mflist[i].MfTp = UtilClass1.MFTYPEenum.Trianup;
                     mflist[i].InstanciateMfParam(6);
                     mflist[i].Mfparams[0] = -1.0;
                     mflist[i].Mfparams[1] = -0.5;
@@ -99,6 +100,35 @@ namespace fuzzytool
                 }
                 else
                     Array.Copy(temparr, mflist, newNumber);
+            }
+
+            /// <summary>
+            /// One line per MF, read back by Load System: the MF number, the type name, then all
+            /// of Mfparams.
+            /// </summary>
+            public string[] saveString()
+            {
+                string[] ret = new string[mflist.Length];
+                for (int i = 0; i < mflist.Length; i++)
+                    ret[i] = (i + 1) + " " + mflist[i].MfTp + " " + String.Join(" ", mflist[i].Mfparams);
+                return ret;
+            }
+
+            /// <summary>
+            /// Numbers each MF from mfNextNumber, stores that number in its id and defines the
+            /// variable "mf" + id that the input and output structs name.
+            /// </summary>
+            public string[] exportMfForSci(bool withSemicolon)
+            {
+                string[] ret = new string[mflist.Length];
+                for (int i = 0; i < mflist.Length; i++)
+                {
+                    mflist[i].id = UtilClass1.mfNextNumber++;
+                    ret[i] = "mf" + mflist[i].id + "=struct('name','mf" + mflist[i].id + "','type','" + mflist[i].MfTp + "','params',[" + String.Join(" ", mflist[i].Mfparams) + "])";
+                    if (withSemicolon)
+                        ret[i] += ";";
+                }
+                return ret;
             }
             
 
@@ -311,6 +341,46 @@ namespace fuzzytool
                     }
                 }
                 MessageBox.Show("No rule having id=" + ruleId);
+            }
+
+            /// <summary>
+            /// One line per counted rule, deleted ones included, as Load System reads it: the id,
+            /// then for each input its MF number in the rule (0 where it takes no part), then
+            /// output, outputMF and Operator.
+            /// </summary>
+            public string[] saveString()
+            {
+                string[] ret = new string[count];
+                for (int i = 0; i < count; i++)
+                {
+                    ret[i] = Rules[i].id.ToString();
+                    for (int j = 0; j < UtilClass1.inputList.Length; j++)
+                    {
+                        int mf = 0;
+                        for (int k = 0; k < Rules[i].inputCount; k++)
+                            if (Rules[i].inputList[k] == j + 1)
+                                mf = Rules[i].inputMF[k];
+                        ret[i] += " " + mf;
+                    }
+                    ret[i] += " " + Rules[i].output + " " + Rules[i].outputMF + " " + Rules[i].Operator;
+                }
+                return ret;
+            }
+
+            /// <summary>
+            /// Slot j defines rule(j+1); a deleted rule gets "".
+            /// </summary>
+            public string[] ExportForSci()
+            {
+                string[] ret = new string[count];
+                for (int i = 0; i < count; i++)
+                {
+                    ret[i] = "";
+                    if (Rules[i].id <= 0)
+                        continue;
+                    ret[i] = "rule" + (i + 1) + "=struct('input',[" + String.Join(" ", Rules[i].inputList.Take(Rules[i].inputCount)) + "],'mf',[" + String.Join(" ", Rules[i].inputMF.Take(Rules[i].inputCount)) + "],'operator'," + Rules[i].Operator + ",'output'," + Rules[i].output + ",'outputMf'," + Rules[i].outputMF + ")";
+                }
+                return ret;
             }
             public void Export2File(string filename)
             {

@@ -1,0 +1,75 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace fuzzytool.Tests
+{
+    public class MainFrmTests : UiTest
+    {
+        [Fact]
+        public void StartShowsTheButtonsAndTheSpinnersResizeTheLists()
+        {
+            MainFrm main = new MainFrm();
+            main.Show();
+            Assert.NotNull(Get<Button>(main, "InputBtn").BackgroundImage);
+            Assert.NotNull(Get<Button>(main, "OutBtn").BackgroundImage);
+            Assert.Equal("Inference", Get<GroupBox>(main, "groupBox4").Text);
+            Assert.Contains("Save System", Get<ToolStripMenuItem>(main, "fileToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
+
+            Get<NumericUpDown>(main, "InputNoNumericUpDown").Value = 2;
+            UtilClass1.inputList[0].axisend = 7;
+            Get<NumericUpDown>(main, "InputNoNumericUpDown").Value = 3;
+            Get<NumericUpDown>(main, "OutputNoNumericUpDown").Value = 2;
+            Assert.Equal(3, UtilClass1.inputList.Length);
+            Assert.Equal(7, UtilClass1.inputList[0].axisend);
+            Assert.Equal(3, UtilClass1.inputList[2].mflist.Length);
+            Assert.Equal(2, UtilClass1.outputList.Length);
+
+            Get<NumericUpDown>(main, "InputNoNumericUpDown").Value = 1;
+            Assert.Equal(7, Assert.Single(UtilClass1.inputList).axisend);
+        }
+
+        [Fact]
+        public void OutputButtonOpensTheOutputEditor()
+        {
+            MainFrm main = new MainFrm();
+            main.Show();
+            Get<NumericUpDown>(main, "OutputNoNumericUpDown").Value = 2;
+            int seriesShown = 0;
+            Answer = form =>
+            {
+                Get<ComboBox>(form, "OutputSelCmb").SelectedIndex = 1;
+                Get<ComboBox>(form, "TypeSelCmb").SelectedIndex = (int)UtilClass1.MFTYPEenum.GaussDiv;
+                Get<TextBox>(form, "Param2TextBox").Text = "0.25";
+                Click(form, "Param2TextBox_Leave");
+                seriesShown = Get<dotnetCHARTING.WinForms.Chart>(form, "chart1").SeriesCollection.Count;
+                form.Close();
+            };
+            Click(main, "Button3Click");
+
+            Assert.IsType<OutFrm>(Assert.Single(Dialogs));
+            Assert.Equal(UtilClass1.MFTYPEenum.GaussDiv, UtilClass1.outputList[1].mflist[0].MfTp);
+            Assert.Equal(0.25, UtilClass1.outputList[1].mflist[0].Mfparams[1]);
+            Assert.Equal(UtilClass1.MFTYPEenum.Trianup, UtilClass1.outputList[0].mflist[0].MfTp);
+            Assert.Equal(2, seriesShown);
+        }
+
+        [Fact]
+        public void RulesButtonWithoutInputsShowsAMessageInsteadOfTheEditor()
+        {
+            MainFrm main = new MainFrm();
+            main.Show();
+            Click(main, "RuleBtnClick");
+            Assert.IsNotType<RuleFrm>(Assert.Single(Dialogs));
+        }
+
+        [Fact]
+        public void ExitClosesTheProgram()
+        {
+            MainFrm main = new MainFrm();
+            main.Show();
+            Click(main, "exitToolStripMenuItem_Click");
+            Assert.True(main.IsDisposed);
+        }
+    }
+}
