@@ -144,11 +144,11 @@ namespace fuzzytool
             }
 
             temp = temp + "],'typeReduction'," + typeReductionMethod.ToString() + ",'rule',[";
-            // This assumes ExportForSci wrote one rule variable per entry in rules.count, numbered
-            // from 1.
+            // ExportForSci defines rule(i+1) only for a live rule (id > 0), so only those are named.
             for (int i = 0; i < UtilClass1.rules.count; i++)
             {
-                temp = temp + "rule" + (i+1).ToString() + " ";
+                if (UtilClass1.rules.Rules[i].id > 0)
+                    temp = temp + "rule" + (i+1).ToString() + " ";
             }
 
             temp += "])";

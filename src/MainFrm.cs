@@ -29,6 +29,7 @@ namespace fuzzytool
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ToolStripMenuItem exportRulesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportRulesToToolStripMenuItem;
         private System.Windows.Forms.GroupBox MeetGrp;
         private System.Windows.Forms.RadioButton ProdRdBtn;
         private System.Windows.Forms.RadioButton AndRdBtn;
@@ -139,6 +140,19 @@ namespace fuzzytool
             {
                 MessageBox.Show("Please indicate a filename!");
             }
+        }
+
+        /// <summary>
+        /// Opens the MatLab / SciLab export dialog with the settings that only this window holds,
+        /// read as SciLabExport reads them.
+        /// </summary>
+        private void exportRulesToToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string andString = AndRdBtn.Checked ? "min" : "prod";
+            string orString = MaxRdBtn.Checked ? "max" : "sum";
+            int typeReduction = CRdBtn.Checked ? 1 : 2;
+            Form er1 = new ExportRule(andString, orString, typeReduction);
+            er1.ShowDialog();
         }
 
         /// <summary>
@@ -673,6 +687,7 @@ namespace fuzzytool
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportRulesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportRulesToToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveSystemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loadSystemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -814,6 +829,7 @@ namespace fuzzytool
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.exportRulesToolStripMenuItem,
+            this.exportRulesToToolStripMenuItem,
             this.saveSystemToolStripMenuItem,
             this.loadSystemToolStripMenuItem,
             this.exitToolStripMenuItem});
@@ -827,6 +843,13 @@ namespace fuzzytool
             this.exportRulesToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.exportRulesToolStripMenuItem.Text = "Export Rules";
             this.exportRulesToolStripMenuItem.Click += new System.EventHandler(this.exportRulesToolStripMenuItem_Click);
+            // 
+            // exportRulesToToolStripMenuItem
+            // 
+            this.exportRulesToToolStripMenuItem.Name = "exportRulesToToolStripMenuItem";
+            this.exportRulesToToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.exportRulesToToolStripMenuItem.Text = "Export Rules To...";
+            this.exportRulesToToolStripMenuItem.Click += new System.EventHandler(this.exportRulesToToolStripMenuItem_Click);
             // 
             // saveSystemToolStripMenuItem
             // 

@@ -11,7 +11,7 @@ namespace fuzzytool.Tests
     public class SystemFileTests : UiTest
     {
         readonly MainFrm main = new MainFrm();
-        readonly string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+        readonly string path = NewFilePath();
 
         /// <summary>
         /// Two inputs (3 and 2 MFs, one Triangular, one Gaussup, axis 0..10 on the first), one
@@ -34,19 +34,6 @@ namespace fuzzytool.Tests
                 Get<RadioButton>(main, button).Checked = true;
             AddRule(new[] { 2 }, new[] { -2 }, 2, 3);
             AddRule(new[] { 1, 2 }, new[] { 3, 1 }, 1, 2);
-        }
-
-        static void AddRule(int[] inputs, int[] mfs, int op, int outputMf)
-        {
-            UtilClass1.ruleStruct rule = new UtilClass1.ruleStruct();
-            rule.Reset();
-            inputs.CopyTo(rule.inputList, 0);
-            mfs.CopyTo(rule.inputMF, 0);
-            rule.inputCount = inputs.Length;
-            rule.Operator = op;
-            rule.output = 1;
-            rule.outputMF = outputMf;
-            UtilClass1.rules.addRule(rule);
         }
 
         void Run(string handler, string dialog)

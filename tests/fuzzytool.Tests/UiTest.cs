@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,9 +12,9 @@ namespace fuzzytool.Tests
 {
     /// <summary>
     /// Starts each test from an empty model, and answers the modal dialog on top (a file dialog, a
-    /// message box, one of the program's modal forms) with Answer at each tick until it closes. By
-    /// default Answer presses the dialog's AcceptButton, or closes a form that has none. Each
-    /// dialog answered is kept in Dialogs.
+    /// message box, one of the program's modal forms) with Answer at each tick but the first until
+    /// it closes. By default Answer presses the dialog's AcceptButton, or closes a form that has
+    /// none. Each dialog met is kept in Dialogs.
     /// </summary>
     public abstract class UiTest : IDisposable
     {
@@ -37,9 +38,15 @@ namespace fuzzytool.Tests
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible);
                 if (top == null)
                     return;
+                // A dialog is first answered at the tick after the one that finds it, once it has
+                // had time to fill itself.
                 if (!Dialogs.Contains(top))
+                {
                     Dialogs.Add(top);
-                Answer(top);
+                    return;
+                }
+                // Posted, so that the timer ticks again for a dialog that the answer opens.
+                top.BeginInvoke(new Action(() => Answer(top)));
             };
             timer.Start();
         }
@@ -49,6 +56,29 @@ namespace fuzzytool.Tests
             timer.Dispose();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Close();
+        }
+
+        /// <summary>
+        /// A file path in a new empty folder, so that a file dialog opened there has little to
+        /// list.
+        /// </summary>
+        protected static string NewFilePath()
+        {
+            return Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, "system.txt");
+        }
+
+        /// <summary>Adds a rule on Output1 as RuleFrm's Add Rule does.</summary>
+        protected static void AddRule(int[] inputs, int[] mfs, int op, int outputMf)
+        {
+            UtilClass1.ruleStruct rule = new UtilClass1.ruleStruct();
+            rule.Reset();
+            inputs.CopyTo(rule.inputList, 0);
+            mfs.CopyTo(rule.inputMF, 0);
+            rule.inputCount = inputs.Length;
+            rule.Operator = op;
+            rule.output = 1;
+            rule.outputMF = outputMf;
+            UtilClass1.rules.addRule(rule);
         }
 
         /// <summary>Calls a form's private event handler as its control would.</summary>
