@@ -192,8 +192,7 @@ namespace fuzzytool
 						this.Param2TextBox.Text = UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[0].Mfparams[1].ToString();
 						this.Param3TextBox.Text = UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[0].Mfparams[2].ToString();
 						// Only Param4 to Param6 depend on the type. Index 2 reads Mfparams[3..5],
-						// and index 4 reads Mfparams[3..4]. For type 3 this branch leaves
-						// Param4TextBox holding its old text.
+						// and index 4 reads Mfparams[3..4]; type 3 reads Mfparams[3] alone.
 						if (TypeSelCmb.SelectedIndex == 2 || TypeSelCmb.SelectedIndex == 4)
 						{
 							this.Param4TextBox.Text = UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[0].Mfparams[3].ToString();
@@ -203,6 +202,8 @@ namespace fuzzytool
 								this.Param6TextBox.Text = UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[0].Mfparams[5].ToString();
 							}
 						}
+						else if (TypeSelCmb.SelectedIndex == 3)
+							this.Param4TextBox.Text = UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[0].Mfparams[3].ToString();
 						break;
 					case changedControl.AxisRangeFrom:
 						UtilClass1.inputList[InputSelCmb.SelectedIndex].axisbegin = (double)XFromNumericUpDown1.Value;

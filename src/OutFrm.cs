@@ -1153,7 +1153,7 @@ namespace fuzzytool
                     Param3TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c2].ToString();
                     // Index 2 (Triangular) uses six parameters and index 4 (triangular uncertain
                     // peak) uses five, so only those types get Param4 and Param5 here, and only
-                    // Triangular gets Param6.
+                    // Triangular gets Param6. Index 3 (Gauss uncertain peak) gets Param4 alone.
                     if (TypeSelCmb.SelectedIndex == c2 || TypeSelCmb.SelectedIndex == c4)
                     {
                         Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c3].ToString();
@@ -1163,6 +1163,8 @@ namespace fuzzytool
                             Param6TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[c5].ToString();
                         }
                     }
+                    else if (TypeSelCmb.SelectedIndex == c3)
+                        Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c3].ToString();
                     break;
                 case changedControl.AxisRangeFrom:
                     UtilClass1.outputList[OutputSelCmb.SelectedIndex].axisbegin = (double)XFromNumericUpDown1.Value;

@@ -88,12 +88,15 @@ namespace fuzzytool
             /// <summary>
             /// Rebuilds the list at the new length with defaults, then copies back the old MFs that
             /// fit. Growing from 3 to 5 keeps MFs 0-2 and leaves 3-4 at the default shape;
-            /// shrinking drops the tail. InstanciateMfList also resets the axis to -1..1.
+            /// shrinking drops the tail. The axis, which InstanciateMfList resets, is kept.
             /// </summary>
             public void ChangeMfListLength(int newNumber){
                 // The clone is needed because InstanciateMfList replaces mflist before the copy.
                 MFstruct[] temparr=(MFstruct[])(mflist.Clone());
+                double begin = axisbegin, end = axisend;
                 InstanciateMfList(newNumber);
+                axisbegin = begin;
+                axisend = end;
                 if (newNumber > temparr.Length)
                 {
                     temparr.CopyTo(mflist, 0);

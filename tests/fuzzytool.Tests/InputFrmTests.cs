@@ -9,8 +9,8 @@ namespace fuzzytool.Tests
     {
         InputFrm ShowInputEditor(int inputs)
         {
-            MainFrm main = new MainFrm();
-            Get<NumericUpDown>(main, "InputNoNumericUpDown").Value = inputs;
+            if (UtilClass1.inputList == null)
+                UtilClass1.InitializeInputList(inputs);
             InputFrm form = new InputFrm(inputs);
             form.Show();
             return form;
@@ -34,6 +34,37 @@ namespace fuzzytool.Tests
             Assert.Equal(UtilClass1.MFTYPEenum.GaussMean, UtilClass1.inputList[0].mflist[2].MfTp);
             Assert.Equal(0.3, UtilClass1.inputList[0].mflist[2].Mfparams[2]);
             Assert.Empty(Dialogs);
+        }
+
+        [Fact]
+        public void ChangingTheMfCountKeepsTheAxisAndTheKeptMfs()
+        {
+            InputFrm form = ShowInputEditor(1);
+            Get<NumericUpDown>(form, "XFromNumericUpDown1").Value = 0;
+            Get<NumericUpDown>(form, "XToNumericUpDown2").Value = 10;
+            double[] kept = UtilClass1.inputList[0].mflist[2].Mfparams;
+
+            Get<NumericUpDown>(form, "MfNoNumericUpDown").Value = 4;
+            Assert.Equal(4, UtilClass1.inputList[0].mflist.Length);
+            Assert.Equal(new[] { 0.0, 10 }, new[] { UtilClass1.inputList[0].axisbegin, UtilClass1.inputList[0].axisend });
+            Assert.Equal(kept, UtilClass1.inputList[0].mflist[2].Mfparams);
+            Click(form, "MultiPrevButton_Click");
+            Assert.Equal(0, Get<Chart>(form, "chart1").SeriesCollection[0].Elements[0].XValue);
+        }
+
+        [Fact]
+        public void GaussUncertainPeakShowsTheUmOfTheInputChosen()
+        {
+            UtilClass1.InitializeInputList(2);
+            for (int input = 0; input < 2; input++)
+            {
+                UtilClass1.inputList[input].mflist[0].MfTp = UtilClass1.MFTYPEenum.Gaussup;
+                UtilClass1.inputList[input].mflist[0].Mfparams[3] = new[] { 0.9, 0.7 }[input];
+            }
+            InputFrm form = ShowInputEditor(2);
+            Assert.Equal("0.9", Get<TextBox>(form, "Param4TextBox").Text);
+            Get<ComboBox>(form, "InputSelCmb").SelectedIndex = 1;
+            Assert.Equal("0.7", Get<TextBox>(form, "Param4TextBox").Text);
         }
     }
 }
