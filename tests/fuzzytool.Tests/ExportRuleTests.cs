@@ -8,18 +8,12 @@ namespace fuzzytool.Tests
 {
     public class ExportRuleTests : UiTest
     {
-        readonly MainFrm main = new MainFrm();
+        readonly MainFrm main;
         readonly string path = NewFilePath();
 
         public ExportRuleTests()
         {
-            main.Show();
-            Get<NumericUpDown>(main, "InputNoNumericUpDown").Value = 2;
-            UtilClass1.InitializeoutputList(1);
-            foreach (string button in new[] { "ProdRdBtn", "ProborRdBtn", "CRdBtn" })
-                Get<RadioButton>(main, button).Checked = true;
-            AddRule(new[] { 2 }, new[] { -2 }, 2, 3);
-            AddRule(new[] { 1, 2 }, new[] { 3, 1 }, 1, 2);
+            main = ShowSystem();
         }
 
         /// <summary>Opens the dialog from the File menu and exports with the radio button given.</summary>
@@ -49,7 +43,7 @@ namespace fuzzytool.Tests
             Assert.Equal("id=2 inputs={1.Mf3,2.Mf1,} operands={1,1,} output=1.Mf2", Assert.Single(Export("MatLabExportRadioButton")));
 
             string[] script = Export("SciLabExportRadioButton");
-            Assert.Equal("input1=struct('name','input1','scope',[-1 1],'mf',[mf1 mf2 mf3 ])", script[9]);
+            Assert.Equal("input1=struct('name','input1','scope',[0 10],'mf',[mf1 mf2 mf3 ])", script[8]);
             Assert.Equal("rule2=struct('input',[1 2],'mf',[3 1],'operator',1,'output',1,'outputMf',2)", Assert.Single(script, line => line.StartsWith("rule")));
             Assert.Equal("fistest1=struct('name','demo','andMethod','prod','orMethod','sum','myinput',[input1 input2 ],'output',[output1 ],'typeReduction',1,'rule',[rule2 ])", script.Last());
         }

@@ -10,30 +10,12 @@ namespace fuzzytool.Tests
 {
     public class SystemFileTests : UiTest
     {
-        readonly MainFrm main = new MainFrm();
+        readonly MainFrm main;
         readonly string path = NewFilePath();
 
-        /// <summary>
-        /// Two inputs (3 and 2 MFs, one Triangular, one Gaussup, axis 0..10 on the first), one
-        /// output, Prod / Sum / Centroid / High / Product chosen, a NOT rule on Input2 alone and
-        /// an OR rule on both inputs.
-        /// </summary>
         public SystemFileTests()
         {
-            main.Show();
-            Get<NumericUpDown>(main, "InputNoNumericUpDown").Value = 2;
-            UtilClass1.InitializeoutputList(1);
-            UtilClass1.inputList[1].ChangeMfListLength(2);
-            UtilClass1.inputList[0].axisbegin = 0;
-            UtilClass1.inputList[0].axisend = 10;
-            UtilClass1.inputList[0].mflist[1].MfTp = UtilClass1.MFTYPEenum.Triangular;
-            UtilClass1.inputList[0].mflist[1].Mfparams = new[] { 1, 2, 3, 5, 6, 7.5 };
-            UtilClass1.inputList[1].mflist[0].MfTp = UtilClass1.MFTYPEenum.Gaussup;
-            UtilClass1.inputList[1].mflist[0].Mfparams = new[] { 5, 1.5, 0.5, 0.9, 0, 0 };
-            foreach (string button in new[] { "ProdRdBtn", "ProborRdBtn", "CRdBtn", "ReslHighRadioButton", "ProductRadioButton" })
-                Get<RadioButton>(main, button).Checked = true;
-            AddRule(new[] { 2 }, new[] { -2 }, 2, 3);
-            AddRule(new[] { 1, 2 }, new[] { 3, 1 }, 1, 2);
+            main = ShowSystem();
         }
 
         void Run(string handler, string dialog)
