@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -96,7 +97,7 @@ namespace fuzzytool
                 // 'scope',[0 10].
                 temp = temp + "input" + ((l + 1)).ToString() +
                     "=struct('name','input" + ((l + 1)).ToString() +
-                    "','scope',[" + UtilClass1.inputList[l].axisbegin.ToString() + " " + UtilClass1.inputList[l].axisend.ToString() + "],'mf',[";
+                    "','scope',[" + UtilClass1.inputList[l].axisbegin.ToString(CultureInfo.InvariantCulture) + " " + UtilClass1.inputList[l].axisend.ToString(CultureInfo.InvariantCulture) + "],'mf',[";
 
                 for (int i = 0; i < UtilClass1.inputList[l].mflist.Length; i++)
                 {
@@ -111,7 +112,7 @@ namespace fuzzytool
                 temp = "";
                 temp = temp + "output" + ((l + 1)).ToString() +
                     "=struct('name','output" + ((l + 1)).ToString() +
-                    "','scope',[" + UtilClass1.outputList[l].axisbegin.ToString() + " " + UtilClass1.outputList[l].axisend.ToString() + "],'mf',[";
+                    "','scope',[" + UtilClass1.outputList[l].axisbegin.ToString(CultureInfo.InvariantCulture) + " " + UtilClass1.outputList[l].axisend.ToString(CultureInfo.InvariantCulture) + "],'mf',[";
 
                 for (int i = 0; i < UtilClass1.outputList[l].mflist.Length; i++)
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
+using System.Globalization;
 using System.ComponentModel;
 
 namespace fuzzytool
@@ -181,6 +182,7 @@ namespace fuzzytool
         /// </summary>
         private void SciLabExport(string fileName)
         {
+            StreamWriter sw = null;
             try
             {
                 string andString;
@@ -215,9 +217,9 @@ namespace fuzzytool
                 else
                     impilicationMethod = "product";
 
-                // The writer is closed only on success. If a write throws, the catch block shows
-                // the message and the file may be left partly written.
-                StreamWriter sw = new StreamWriter(fileName);
+                // If a write throws, the catch block closes the writer and shows the message; the
+                // file may be left partly written.
+                sw = new StreamWriter(fileName);
 
                 for (int i = 0; i < UtilClass1.inputList.Length; i++)
                 {
@@ -237,7 +239,7 @@ namespace fuzzytool
                 {
                     // For example, an input with range 0 to 10 and MFs with ids 1 and 2 gives
                     // input1=struct('name','input1','range',[0 10],'mf',[mf1 mf2 ]).
-                    inputString = "input" + (i + 1).ToString() + "=struct('name','input" + (i + 1).ToString() + "','range',[" + UtilClass1.inputList[i].axisbegin.ToString() + " " + UtilClass1.inputList[i].axisend.ToString() + "],'mf',[";
+                    inputString = "input" + (i + 1).ToString() + "=struct('name','input" + (i + 1).ToString() + "','range',[" + UtilClass1.inputList[i].axisbegin.ToString(CultureInfo.InvariantCulture) + " " + UtilClass1.inputList[i].axisend.ToString(CultureInfo.InvariantCulture) + "],'mf',[";
                     for (int j = 0; j < UtilClass1.inputList[i].mflist.Length; j++)
                         inputString = inputString + "mf" + UtilClass1.inputList[i].mflist[j].id.ToString() + " ";
                     inputString = inputString + "])";
@@ -246,7 +248,7 @@ namespace fuzzytool
 
                 for (int i = 0; i < UtilClass1.outputList.Length; i++)
                 {
-                    inputString = "output" + (i + 1).ToString() + "=struct('name','output" + (i + 1).ToString() + "','range',[" + UtilClass1.outputList[i].axisbegin.ToString() + " " + UtilClass1.outputList[i].axisend.ToString() + "],'mf',[";
+                    inputString = "output" + (i + 1).ToString() + "=struct('name','output" + (i + 1).ToString() + "','range',[" + UtilClass1.outputList[i].axisbegin.ToString(CultureInfo.InvariantCulture) + " " + UtilClass1.outputList[i].axisend.ToString(CultureInfo.InvariantCulture) + "],'mf',[";
                     for (int j = 0; j < UtilClass1.outputList[i].mflist.Length; j++)
                         inputString = inputString + "mf" + UtilClass1.outputList[i].mflist[j].id.ToString() + " ";
                     inputString = inputString + "])";
@@ -289,6 +291,8 @@ namespace fuzzytool
             }
             catch (Exception x)
             {
+                if (sw != null)
+                    sw.Close();
                 MessageBox.Show(x.Message);
             }
         }
@@ -300,6 +304,7 @@ namespace fuzzytool
                 return;
             if (saveFileDialog1.FileName != "")
             {
+                System.IO.StreamWriter sw = null;
                 try
                 {
                     string fileName = saveFileDialog1.FileName;
@@ -331,7 +336,7 @@ namespace fuzzytool
                     else
                         impilicationMethod = "product";
 
-                    System.IO.StreamWriter sw = new System.IO.StreamWriter(fileName);
+                    sw = new System.IO.StreamWriter(fileName);
                     // The header is five space-separated tokens read by index on load: and-method,
                     // or-method, implication, resolution, type reduction. For example, "min max
                     // min medium 2".
@@ -396,6 +401,8 @@ namespace fuzzytool
                 }
                 catch (Exception x)
                 {
+                    if (sw != null)
+                        sw.Close();
                     MessageBox.Show(x.Message);
                 }
             }
@@ -407,8 +414,9 @@ namespace fuzzytool
 
         /// <summary>
         /// Rebuilds the whole system from a file written by saveSystemToolStripMenuItem_Click. Each
-        /// section is read positionally, so a missing or short line throws here. No try/catch
-        /// surrounds this, unlike save and export.
+        /// section is read positionally, so a missing or short line throws here; as in save and
+        /// export, the catch shows the message, and it closes the reader. What was read before
+        /// the failure stays loaded.
         /// </summary>
         private void loadSystemToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -423,245 +431,257 @@ namespace fuzzytool
             else
             {
                 StreamReader sr = new StreamReader(openFileDialog1.FileName);
-                // Rules are cleared first, so loaded rules are added to an empty set rather than
-                // appended to the current ones.
-                UtilClass1.rules.Reset();
-
-                string[] tempString;
-                // Split(null) splits on any whitespace. Tokens are then taken by fixed position
-                // from the header.
-                tempString = sr.ReadLine().Split(null);
-                // Any value other than "min" selects Prod, so an unknown token quietly maps to the
-                // second choice. The or-method and implication checks below work the same way.
-                if (tempString[0] == "min")
-                    AndRdBtn.Checked = true;
-                else
-                    ProdRdBtn.Checked = true;
-                if (tempString[1] == "max")
-                    MaxRdBtn.Checked = true;
-                else
-                    ProborRdBtn.Checked = true;
-
-                if (tempString[2] == "min")
-                    MinImplicRadioButton.Checked = true;
-                else
-                    ProductRadioButton.Checked = true;
-
-                // An unrecognised resolution token leaves the current selection unchanged.
-                if (tempString[3] == "medium")
-                    ReslMidRadioButton.Checked = true;
-                else if (tempString[3] == "high")
-                    ReslHighRadioButton.Checked = true;
-                else if (tempString[3] == "low")
-                    ReslLowRadioButton.Checked = true;
-
-                // "1" means centroid, matching typeReduction = 1 on save. Every other value
-                // selects Center of Sum.
-                if (tempString[4] == "1")
-                    CRdBtn.Checked = true;
-                else
-                    CosRdBtn.Checked = true;
-
-                tempString = sr.ReadLine().Split(null);
-                int length = Convert.ToInt32(tempString[0]);
-
-                // The list is resized before the MF counts are applied, because ChangeMfListLength
-                // is called on each element of the new list.
-                UtilClass1.ChangeInputListLength(length);
-
-                tempString = sr.ReadLine().Split(null);
-                for (int i = 0; i < length; i++)
-                    UtilClass1.inputList[i].ChangeMfListLength(Convert.ToInt32(tempString[i]));
-
-                tempString = sr.ReadLine().Split(null);
-                length = Convert.ToInt32(tempString[0]);
-
-                UtilClass1.ChangeOutputListLength(length);
-
-                tempString = sr.ReadLine().Split(null);
-                for (int i = 0; i < length; i++)
-                    UtilClass1.outputList[i].ChangeMfListLength(Convert.ToInt32(tempString[i]));
-
-                for (int i = 0; i < UtilClass1.inputList.Length; i++)
+                try
                 {
-                    for (int j = 0; j < UtilClass1.inputList[i].mflist.Length; j++)
+                    // Rules are cleared first, so loaded rules are added to an empty set rather than
+                    // appended to the current ones.
+                    UtilClass1.rules.Reset();
+
+                    string[] tempString;
+                    // Split(null) splits on any whitespace. Tokens are then taken by fixed position
+                    // from the header.
+                    tempString = sr.ReadLine().Split(null);
+                    // Any value other than "min" selects Prod, so an unknown token quietly maps to the
+                    // second choice. The or-method and implication checks below work the same way.
+                    if (tempString[0] == "min")
+                        AndRdBtn.Checked = true;
+                    else
+                        ProdRdBtn.Checked = true;
+                    if (tempString[1] == "max")
+                        MaxRdBtn.Checked = true;
+                    else
+                        ProborRdBtn.Checked = true;
+
+                    if (tempString[2] == "min")
+                        MinImplicRadioButton.Checked = true;
+                    else
+                        ProductRadioButton.Checked = true;
+
+                    // An unrecognised resolution token leaves the current selection unchanged.
+                    if (tempString[3] == "medium")
+                        ReslMidRadioButton.Checked = true;
+                    else if (tempString[3] == "high")
+                        ReslHighRadioButton.Checked = true;
+                    else if (tempString[3] == "low")
+                        ReslLowRadioButton.Checked = true;
+
+                    // "1" means centroid, matching typeReduction = 1 on save. Every other value
+                    // selects Center of Sum.
+                    if (tempString[4] == "1")
+                        CRdBtn.Checked = true;
+                    else
+                        CosRdBtn.Checked = true;
+
+                    tempString = sr.ReadLine().Split(null);
+                    int length = Convert.ToInt32(tempString[0]);
+
+                    // The list is resized before the MF counts are applied, because ChangeMfListLength
+                    // is called on each element of the new list.
+                    UtilClass1.ChangeInputListLength(length);
+
+                    tempString = sr.ReadLine().Split(null);
+                    for (int i = 0; i < length; i++)
+                        UtilClass1.inputList[i].ChangeMfListLength(Convert.ToInt32(tempString[i]));
+
+                    tempString = sr.ReadLine().Split(null);
+                    length = Convert.ToInt32(tempString[0]);
+
+                    UtilClass1.ChangeOutputListLength(length);
+
+                    tempString = sr.ReadLine().Split(null);
+                    for (int i = 0; i < length; i++)
+                        UtilClass1.outputList[i].ChangeMfListLength(Convert.ToInt32(tempString[i]));
+
+                    for (int i = 0; i < UtilClass1.inputList.Length; i++)
                     {
-                        tempString = sr.ReadLine().Split(null);
-                        // Token 0 is skipped, token 1 is the MF type name, and parameters start at
-                        // token 2. An unknown type name leaves MfTp as it was, and the parameters
-                        // are then read for that earlier type.
-                        switch (tempString[1])
+                        for (int j = 0; j < UtilClass1.inputList[i].mflist.Length; j++)
                         {
-                            case "GaussMean":
-                                UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.GaussMean;
-                                break;
-                            case "GaussDiv":
-                                UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.GaussDiv;
-                                break;
-                            case "Gaussup":
-                                UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Gaussup;
-                                break;
-                            case "Triangular":
-                                UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Triangular;
-                                break;
-                            case "Trianup":
-                                UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Trianup;
-                                break;
-                        }
-                        // Parameter counts per type: GaussMean and GaussDiv take 3, Gaussup 4,
-                        // Triangular 6, and Trianup 5. A line with fewer tokens throws
-                        // IndexOutOfRange.
-                        switch (UtilClass1.inputList[i].mflist[j].MfTp)
-                        {
-                            case UtilClass1.MFTYPEenum.GaussMean:
-                                UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                break;
-                            case UtilClass1.MFTYPEenum.GaussDiv:
-                                UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                break;
-                            case UtilClass1.MFTYPEenum.Gaussup:
-                                UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
-                                break;
-                            case UtilClass1.MFTYPEenum.Triangular:
-                                UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[4] = Convert.ToDouble(tempString[6]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[5] = Convert.ToDouble(tempString[7]);
-                                break;
-                            case UtilClass1.MFTYPEenum.Trianup:
-                                UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
-                                UtilClass1.inputList[i].mflist[j].Mfparams[4] = Convert.ToDouble(tempString[6]);
-                                break;
+                            tempString = sr.ReadLine().Split(null);
+                            // Token 0 is skipped, token 1 is the MF type name, and parameters start at
+                            // token 2. An unknown type name leaves MfTp as it was, and the parameters
+                            // are then read for that earlier type.
+                            switch (tempString[1])
+                            {
+                                case "GaussMean":
+                                    UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.GaussMean;
+                                    break;
+                                case "GaussDiv":
+                                    UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.GaussDiv;
+                                    break;
+                                case "Gaussup":
+                                    UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Gaussup;
+                                    break;
+                                case "Triangular":
+                                    UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Triangular;
+                                    break;
+                                case "Trianup":
+                                    UtilClass1.inputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Trianup;
+                                    break;
+                            }
+                            // Parameter counts per type: GaussMean and GaussDiv take 3, Gaussup 4,
+                            // Triangular 6, and Trianup 5. A line with fewer tokens throws
+                            // IndexOutOfRange.
+                            switch (UtilClass1.inputList[i].mflist[j].MfTp)
+                            {
+                                case UtilClass1.MFTYPEenum.GaussMean:
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    break;
+                                case UtilClass1.MFTYPEenum.GaussDiv:
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    break;
+                                case UtilClass1.MFTYPEenum.Gaussup:
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
+                                    break;
+                                case UtilClass1.MFTYPEenum.Triangular:
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[4] = Convert.ToDouble(tempString[6]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[5] = Convert.ToDouble(tempString[7]);
+                                    break;
+                                case UtilClass1.MFTYPEenum.Trianup:
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
+                                    UtilClass1.inputList[i].mflist[j].Mfparams[4] = Convert.ToDouble(tempString[6]);
+                                    break;
+                            }
                         }
                     }
-                }
 
-                for (int i = 0; i < UtilClass1.outputList.Length; i++)
-                {
-                    for (int j = 0; j < UtilClass1.outputList[i].mflist.Length; j++)
+                    for (int i = 0; i < UtilClass1.outputList.Length; i++)
                     {
-                        tempString = sr.ReadLine().Split(null);
-                        // Same layout and parameter counts as the input MF lines above.
-                        switch (tempString[1])
+                        for (int j = 0; j < UtilClass1.outputList[i].mflist.Length; j++)
                         {
-                            case "GaussMean":
-                                UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.GaussMean;
-                                break;
-                            case "GaussDiv":
-                                UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.GaussDiv;
-                                break;
-                            case "Gaussup":
-                                UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Gaussup;
-                                break;
-                            case "Triangular":
-                                UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Triangular;
-                                break;
-                            case "Trianup":
-                                UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Trianup;
-                                break;
-                        }
-                        switch (UtilClass1.outputList[i].mflist[j].MfTp)
-                        {
-                            case UtilClass1.MFTYPEenum.GaussMean:
-                                UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                break;
-                            case UtilClass1.MFTYPEenum.GaussDiv:
-                                UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                break;
-                            case UtilClass1.MFTYPEenum.Gaussup:
-                                UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
-                                break;
-                            case UtilClass1.MFTYPEenum.Triangular:
-                                UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[4] = Convert.ToDouble(tempString[6]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[5] = Convert.ToDouble(tempString[7]);
-                                break;
-                            case UtilClass1.MFTYPEenum.Trianup:
-                                UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
-                                UtilClass1.outputList[i].mflist[j].Mfparams[4] = Convert.ToDouble(tempString[6]);
-                                break;
+                            tempString = sr.ReadLine().Split(null);
+                            // Same layout and parameter counts as the input MF lines above.
+                            switch (tempString[1])
+                            {
+                                case "GaussMean":
+                                    UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.GaussMean;
+                                    break;
+                                case "GaussDiv":
+                                    UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.GaussDiv;
+                                    break;
+                                case "Gaussup":
+                                    UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Gaussup;
+                                    break;
+                                case "Triangular":
+                                    UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Triangular;
+                                    break;
+                                case "Trianup":
+                                    UtilClass1.outputList[i].mflist[j].MfTp = UtilClass1.MFTYPEenum.Trianup;
+                                    break;
+                            }
+                            switch (UtilClass1.outputList[i].mflist[j].MfTp)
+                            {
+                                case UtilClass1.MFTYPEenum.GaussMean:
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    break;
+                                case UtilClass1.MFTYPEenum.GaussDiv:
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    break;
+                                case UtilClass1.MFTYPEenum.Gaussup:
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
+                                    break;
+                                case UtilClass1.MFTYPEenum.Triangular:
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[4] = Convert.ToDouble(tempString[6]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[5] = Convert.ToDouble(tempString[7]);
+                                    break;
+                                case UtilClass1.MFTYPEenum.Trianup:
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[0] = Convert.ToDouble(tempString[2]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[1] = Convert.ToDouble(tempString[3]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[2] = Convert.ToDouble(tempString[4]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[3] = Convert.ToDouble(tempString[5]);
+                                    UtilClass1.outputList[i].mflist[j].Mfparams[4] = Convert.ToDouble(tempString[6]);
+                                    break;
+                            }
                         }
                     }
-                }
 
-                for (int i = 0; i < UtilClass1.inputList.Length; i++)
-                {
-                    tempString = sr.ReadLine().Split(null);
-                    UtilClass1.inputList[i].axisbegin = Convert.ToDouble(tempString[0]);
-                    UtilClass1.inputList[i].axisend = Convert.ToDouble(tempString[1]);
-                }
-                for (int i = 0; i < UtilClass1.outputList.Length; i++)
-                {
-                    tempString = sr.ReadLine().Split(null);
-                    UtilClass1.outputList[i].axisbegin = Convert.ToDouble(tempString[0]);
-                    UtilClass1.outputList[i].axisend = Convert.ToDouble(tempString[1]);
-                }
-
-                // The rule count line must hold a single integer, since it is converted whole,
-                // without splitting.
-                length = Convert.ToInt32(sr.ReadLine());
-                // A single tempRule is reused for every line. Fields not set in the loop keep
-                // their earlier values unless addRule takes its own copy.
-                UtilClass1.ruleStruct tempRule = new UtilClass1.ruleStruct();
-                tempRule.Reset();
-                for (int i = 0; i < length; i++)
-                {
-                    tempString = sr.ReadLine().Split(null);
-                    // The id is the line position, so rule ids are renumbered from 0 on load.
-                    tempRule.id = i;
-                    int k = 0;
-                    // Token j+1 is the MF index for input j, and "0" means the input takes no part
-                    // in the rule. Used inputs are packed into the front slots, stored 1-based.
-                    // For example, with 3 inputs the tokens "2 0 1" give inputList {1,3}, inputMF
-                    // {2,1}, and inputCount 2.
-                    for (int j = 0; j < UtilClass1.inputList.Length; j++)
+                    for (int i = 0; i < UtilClass1.inputList.Length; i++)
                     {
-                        if (tempString[j + 1] == "0")
+                        tempString = sr.ReadLine().Split(null);
+                        UtilClass1.inputList[i].axisbegin = Convert.ToDouble(tempString[0]);
+                        UtilClass1.inputList[i].axisend = Convert.ToDouble(tempString[1]);
+                    }
+                    for (int i = 0; i < UtilClass1.outputList.Length; i++)
+                    {
+                        tempString = sr.ReadLine().Split(null);
+                        UtilClass1.outputList[i].axisbegin = Convert.ToDouble(tempString[0]);
+                        UtilClass1.outputList[i].axisend = Convert.ToDouble(tempString[1]);
+                    }
+
+                    // The rule count line must hold a single integer, since it is converted whole,
+                    // without splitting.
+                    length = Convert.ToInt32(sr.ReadLine());
+                    // A single tempRule is reused for every line. Fields not set in the loop keep
+                    // their earlier values unless addRule takes its own copy.
+                    UtilClass1.ruleStruct tempRule = new UtilClass1.ruleStruct();
+                    tempRule.Reset();
+                    for (int i = 0; i < length; i++)
+                    {
+                        tempString = sr.ReadLine().Split(null);
+                        // A deleted rule is saved with id -1 and is not loaded again.
+                        if (tempString[0] == "-1")
                             continue;
-                        tempRule.inputList[k] = j + 1;
-                        tempRule.inputMF[k] = Convert.ToInt32(tempString[j + 1]);
-                        k++;
+                        // addRule gives each loaded rule the next id, so rule ids are renumbered
+                        // from 1 on load.
+                        tempRule.id = i;
+                        int k = 0;
+                        // Token j+1 is the MF index for input j, and "0" means the input takes no part
+                        // in the rule. Used inputs are packed into the front slots, stored 1-based.
+                        // For example, with 3 inputs the tokens "2 0 1" give inputList {1,3}, inputMF
+                        // {2,1}, and inputCount 2.
+                        for (int j = 0; j < UtilClass1.inputList.Length; j++)
+                        {
+                            if (tempString[j + 1] == "0")
+                                continue;
+                            tempRule.inputList[k] = j + 1;
+                            tempRule.inputMF[k] = Convert.ToInt32(tempString[j + 1]);
+                            k++;
+                        }
+                        tempRule.inputCount = k;
+                        // The three tokens after the inputs are the output, the output MF, and the
+                        // operator, at offsets n+1, n+2 and n+3 for n inputs.
+                        tempRule.output = Convert.ToInt32(tempString[UtilClass1.inputList.Length + 1]);
+                        tempRule.outputMF = Convert.ToInt32(tempString[UtilClass1.inputList.Length + 2]);
+                        tempRule.Operator = Convert.ToInt32(tempString[UtilClass1.inputList.Length + 3]);
+                        UtilClass1.rules.addRule(tempRule);
                     }
-                    tempRule.inputCount = k;
-                    // The three tokens after the inputs are the output, the output MF, and the
-                    // operator, at offsets n+1, n+2 and n+3 for n inputs.
-                    tempRule.output = Convert.ToInt32(tempString[UtilClass1.inputList.Length + 1]);
-                    tempRule.outputMF = Convert.ToInt32(tempString[UtilClass1.inputList.Length + 2]);
-                    tempRule.Operator = Convert.ToInt32(tempString[UtilClass1.inputList.Length + 3]);
-                    UtilClass1.rules.addRule(tempRule);
-                }
-                sr.Close();
+                    sr.Close();
 
-                // The spinners are set last so they show the loaded counts. Setting them also
-                // raises their ValueChanged handlers.
-                InputNoNumericUpDown.Value = UtilClass1.inputList.Length;
-                OutputNoNumericUpDown.Value = UtilClass1.outputList.Length;
-                MessageBox.Show("System successfully loaded.");
+                    // The spinners are set last so they show the loaded counts. Setting them also
+                    // raises their ValueChanged handlers.
+                    InputNoNumericUpDown.Value = UtilClass1.inputList.Length;
+                    OutputNoNumericUpDown.Value = UtilClass1.outputList.Length;
+                    MessageBox.Show("System successfully loaded.");
+                }
+                catch (Exception x)
+                {
+                    sr.Close();
+                    MessageBox.Show(x.Message);
+                }
             }
         }
 

@@ -306,12 +306,13 @@ namespace fuzzytool
 
                                 UtilClass1.ruleState = 1;
 
-                                this.clearUsedInputs();
-
                                 tempRule.inputList[0] = System.Convert.ToInt32(this.treeView1.SelectedNode.Parent.Text.Substring(5, this.treeView1.SelectedNode.Parent.Text.Length - 5));
                                 tempRule.inputMF[0] = System.Convert.ToInt32(this.treeView1.SelectedNode.Text.Substring(2, this.treeView1.SelectedNode.Text.Length - 2));
                                 tempRule.inputCount = 1;
-                                this.disableInput();
+                                // The tree is rebuilt only after the selected node is read, so the
+                                // chosen input is then removed from the new tree by its number.
+                                this.clearUsedInputs();
+                                this.treeView1.Nodes[tempRule.inputList[0] - 1].Remove();
                                 this.enabelButtons(1, 1, 1, 0, 1);
                                 break;
                             }

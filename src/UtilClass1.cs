@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Drawing.Drawing2D;
 using dotnetCHARTING.WinForms;
@@ -127,7 +128,7 @@ namespace fuzzytool
                 for (int i = 0; i < mflist.Length; i++)
                 {
                     mflist[i].id = UtilClass1.mfNextNumber++;
-                    ret[i] = "mf" + mflist[i].id + "=struct('name','mf" + mflist[i].id + "','type','" + mflist[i].MfTp + "','params',[" + String.Join(" ", mflist[i].Mfparams) + "])";
+                    ret[i] = "mf" + mflist[i].id + "=struct('name','mf" + mflist[i].id + "','type','" + mflist[i].MfTp + "','params',[" + String.Join(" ", mflist[i].Mfparams.Select(p => p.ToString(CultureInfo.InvariantCulture))) + "])";
                     if (withSemicolon)
                         ret[i] += ";";
                 }
@@ -347,9 +348,9 @@ namespace fuzzytool
             }
 
             /// <summary>
-            /// One line per counted rule, deleted ones included, as Load System reads it: the id,
-            /// then for each input its MF number in the rule (0 where it takes no part), then
-            /// output, outputMF and Operator.
+            /// One line per counted rule, as Load System reads it: the id (-1 for a deleted rule,
+            /// which the loader skips), then for each input its MF number in the rule (0 where it
+            /// takes no part), then output, outputMF and Operator.
             /// </summary>
             public string[] saveString()
             {

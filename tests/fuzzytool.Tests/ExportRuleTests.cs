@@ -42,8 +42,10 @@ namespace fuzzytool.Tests
             UtilClass1.rules.deleteRule(1);
             Assert.Equal("id=2 inputs={1.Mf3,2.Mf1,} operands={1,1,} output=1.Mf2", Assert.Single(Export("MatLabExportRadioButton")));
 
-            string[] script = Export("SciLabExportRadioButton");
-            Assert.Equal("input1=struct('name','input1','scope',[0 10],'mf',[mf1 mf2 mf3 ])", script[8]);
+            UtilClass1.inputList[0].axisbegin = -0.5;
+            string[] script = null;
+            WithDecimalComma(() => script = Export("SciLabExportRadioButton"));
+            Assert.Equal("input1=struct('name','input1','scope',[-0.5 10],'mf',[mf1 mf2 mf3 ])", script[8]);
             Assert.Equal("rule2=struct('input',[1 2],'mf',[3 1],'operator',1,'output',1,'outputMf',2)", Assert.Single(script, line => line.StartsWith("rule")));
             Assert.Equal("fistest1=struct('name','demo','andMethod','prod','orMethod','sum','myinput',[input1 input2 ],'output',[output1 ],'typeReduction',1,'rule',[rule2 ])", script.Last());
         }

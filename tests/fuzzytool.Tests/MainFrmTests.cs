@@ -35,10 +35,15 @@ namespace fuzzytool.Tests
             MainFrm main = new MainFrm();
             main.Show();
             Get<NumericUpDown>(main, "OutputNoNumericUpDown").Value = 2;
+            for (int output = 0; output < 2; output++)
+                UtilClass1.outputList[output].mflist[0].MfTp = UtilClass1.MFTYPEenum.Gaussup;
+            UtilClass1.outputList[1].mflist[0].Mfparams[3] = 0.7;
             int seriesShown = 0;
+            string um = null;
             Answer = form =>
             {
                 Get<ComboBox>(form, "OutputSelCmb").SelectedIndex = 1;
+                um = Get<TextBox>(form, "Param4TextBox").Text;
                 Get<ComboBox>(form, "TypeSelCmb").SelectedIndex = (int)UtilClass1.MFTYPEenum.GaussDiv;
                 Get<TextBox>(form, "Param2TextBox").Text = "0.25";
                 Click(form, "Param2TextBox_Leave");
@@ -50,8 +55,9 @@ namespace fuzzytool.Tests
             Assert.IsType<OutFrm>(Assert.Single(Dialogs));
             Assert.Equal(UtilClass1.MFTYPEenum.GaussDiv, UtilClass1.outputList[1].mflist[0].MfTp);
             Assert.Equal(0.25, UtilClass1.outputList[1].mflist[0].Mfparams[1]);
-            Assert.Equal(UtilClass1.MFTYPEenum.Trianup, UtilClass1.outputList[0].mflist[0].MfTp);
+            Assert.Equal(UtilClass1.MFTYPEenum.Gaussup, UtilClass1.outputList[0].mflist[0].MfTp);
             Assert.Equal(2, seriesShown);
+            Assert.Equal("0.7", um);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -76,6 +77,20 @@ namespace fuzzytool.Tests
             Assert.Equal(2, inputs.Nodes.Count);
             Click(form, "AddRuleButton_Click");
             Assert.Equal(1, UtilClass1.rules.count);
+        }
+
+        [Fact]
+        public void AnInputAfterAFinishedDraftStartsANewRuleOnYes()
+        {
+            PickInput(0, 0);
+            PickOutput(0);
+            PickInput(0, 1);
+            Assert.Equal("IF (Input2 is MF2)", Get<TextBox>(form, "TempRuleTextBox").Text);
+            Assert.Equal("Input1", Assert.Single(inputs.Nodes.Cast<TreeNode>()).Text);
+            PickOutput(1);
+            Click(form, "AddRuleButton_Click");
+            UtilClass1.ruleStruct rule = UtilClass1.rules.Rules[0];
+            Assert.Equal(new[] { 1, 2, 2, 2 }, new[] { rule.inputCount, rule.inputList[0], rule.inputMF[0], rule.outputMF });
         }
     }
 }

@@ -25,8 +25,10 @@ namespace fuzzytool.Tests
         }
 
         [Fact]
-        public void LoadBringsBackTheSavedSystem()
+        public void LoadBringsBackTheSavedSystemButNotADeletedRule()
         {
+            AddRule(new[] { 1 }, new[] { 1 }, 2, 1);
+            UtilClass1.rules.deleteRule(3);
             Run("saveSystemToolStripMenuItem_Click", "saveFileDialog1");
             Get<NumericUpDown>(main, "InputNoNumericUpDown").Value = 1;
             UtilClass1.inputList[0].ChangeMfListLength(1);
@@ -58,15 +60,21 @@ namespace fuzzytool.Tests
         }
 
         [Fact]
-        public void CancelledLoadLeavesTheModel()
+        public void CancelledLoadLeavesTheModelAndAMalformedFileShowsTheError()
         {
             File.WriteAllText(path, "not a system");
             UtilClass1.FunctionStruct[] inputs = UtilClass1.inputList;
+            Action<Form> accept = Answer;
             Answer = form => form.CancelButton.PerformClick();
             Run("loadSystemToolStripMenuItem_Click", "openFileDialog1");
             Assert.Same(inputs, UtilClass1.inputList);
             Assert.Equal(2, UtilClass1.rules.count);
             Assert.True(Get<RadioButton>(main, "ProdRdBtn").Checked);
+
+            Answer = accept;
+            int shown = Dialogs.Count;
+            Run("loadSystemToolStripMenuItem_Click", "openFileDialog1");
+            Assert.NotEqual(shown, Dialogs.Count);
         }
 
         [Fact]
@@ -74,7 +82,8 @@ namespace fuzzytool.Tests
         {
             AddRule(new[] { 1 }, new[] { 1 }, 2, 1);
             UtilClass1.rules.deleteRule(2);
-            Run("exportRulesToolStripMenuItem_Click", "saveFileDialog1");
+            UtilClass1.inputList[0].axisbegin = -0.5;
+            WithDecimalComma(() => Run("exportRulesToolStripMenuItem_Click", "saveFileDialog1"));
 
             string[] lines = File.ReadAllLines(path);
             HashSet<string> defined = new HashSet<string>();
@@ -87,6 +96,8 @@ namespace fuzzytool.Tests
             }
             Assert.Equal(8, defined.Count(name => name.StartsWith("mf")));
             Assert.Equal(new[] { "rule1", "rule3" }, defined.Where(name => name.StartsWith("rule")));
+            Assert.Contains(lines, line => line.StartsWith("input1=struct('name','input1','range',[-0.5 10],"));
+            Assert.Contains(lines, line => line.EndsWith("'type','Triangular','params',[1 2 3 5 6 7.5]);"));
             Assert.Contains("rule1=struct('input',[2],'mf',[-2],'operator',2,'output',1,'outputMf',3);", lines);
             string fuzzy = lines.Last();
             Assert.StartsWith("FuzzyT2Struct=struct('name','FuzzyT2Struct','andMethod','prod','orMethod','sum','resolution','high','impilicationMethod','product',", fuzzy);

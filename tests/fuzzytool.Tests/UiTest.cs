@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -104,6 +105,21 @@ namespace fuzzytool.Tests
             rule.output = 1;
             rule.outputMF = outputMf;
             UtilClass1.rules.addRule(rule);
+        }
+
+        /// <summary>Runs an action where the decimal separator is a comma.</summary>
+        protected static void WithDecimalComma(Action action)
+        {
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         /// <summary>Calls a form's private event handler as its control would.</summary>
