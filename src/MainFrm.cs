@@ -65,14 +65,14 @@ namespace fuzzytool
         public static ushort inputnumber = 0;
 
         public static int test = 0;
-        void Button3Click(object sender, EventArgs e)
+        void OutBtnClick(object sender, EventArgs e)
         {
 
             // The output list is resized to the spinner value before the form opens, so the form
             // and the list agree on the count.
             UtilClass1.ChangeOutputListLength((int)OutputNoNumericUpDown.Value);
 
-            Form of1 = new OutFrm((decimal)OutputNoNumericUpDown.Value);
+            Form of1 = new OutFrm(OutputNoNumericUpDown.Value);
 
             of1.ShowDialog();
         }
@@ -82,7 +82,7 @@ namespace fuzzytool
             // The input list is resized before the form opens, for the same reason as the output
             // button.
             UtilClass1.ChangeInputListLength((int)InputNoNumericUpDown.Value);
-            Form if1 = new InputFrm((decimal)InputNoNumericUpDown.Value);
+            Form if1 = new InputFrm(InputNoNumericUpDown.Value);
             if1.ShowDialog();
         }
 
@@ -822,7 +822,7 @@ namespace fuzzytool
             this.OutBtn.Size = new System.Drawing.Size(252, 184);
             this.OutBtn.TabIndex = 2;
             this.OutBtn.UseVisualStyleBackColor = true;
-            this.OutBtn.Click += new System.EventHandler(this.Button3Click);
+            this.OutBtn.Click += new System.EventHandler(this.OutBtnClick);
             // 
             // OutputNoNumericUpDown
             // 

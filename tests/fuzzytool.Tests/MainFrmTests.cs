@@ -50,7 +50,7 @@ namespace fuzzytool.Tests
                 seriesShown = Get<dotnetCHARTING.WinForms.Chart>(form, "chart1").SeriesCollection.Count;
                 form.Close();
             };
-            Click(main, "Button3Click");
+            Click(main, "OutBtnClick");
 
             Assert.IsType<OutFrm>(Assert.Single(Dialogs));
             Assert.Equal(UtilClass1.MFTYPEenum.GaussDiv, UtilClass1.outputList[1].mflist[0].MfTp);
