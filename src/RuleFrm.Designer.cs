@@ -16,7 +16,7 @@ namespace fuzzytool
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.AddOpButton = new System.Windows.Forms.Button();
+            this.AndOpButton = new System.Windows.Forms.Button();
             this.OrOpButton = new System.Windows.Forms.Button();
             this.NotButton = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -38,15 +38,15 @@ namespace fuzzytool
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.SuspendLayout();
             // 
-            // AddOpButton
+            // AndOpButton
             // 
-            this.AddOpButton.Location = new System.Drawing.Point(6, 19);
-            this.AddOpButton.Name = "AddOpButton";
-            this.AddOpButton.Size = new System.Drawing.Size(92, 23);
-            this.AddOpButton.TabIndex = 7;
-            this.AddOpButton.Text = "AND";
-            this.AddOpButton.UseVisualStyleBackColor = true;
-            this.AddOpButton.Click += new System.EventHandler(this.AddOpButton_Click);
+            this.AndOpButton.Location = new System.Drawing.Point(6, 19);
+            this.AndOpButton.Name = "AndOpButton";
+            this.AndOpButton.Size = new System.Drawing.Size(92, 23);
+            this.AndOpButton.TabIndex = 7;
+            this.AndOpButton.Text = "AND";
+            this.AndOpButton.UseVisualStyleBackColor = true;
+            this.AndOpButton.Click += new System.EventHandler(this.AndOpButton_Click);
             // 
             // OrOpButton
             // 
@@ -72,7 +72,7 @@ namespace fuzzytool
             // 
             this.groupBox1.Controls.Add(this.OrOpButton);
             this.groupBox1.Controls.Add(this.NotButton);
-            this.groupBox1.Controls.Add(this.AddOpButton);
+            this.groupBox1.Controls.Add(this.AndOpButton);
             this.groupBox1.Location = new System.Drawing.Point(337, 186);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(106, 107);
@@ -218,7 +218,7 @@ namespace fuzzytool
 
         }
 
-        private System.Windows.Forms.Button AddOpButton;
+        private System.Windows.Forms.Button AndOpButton;
         private System.Windows.Forms.Button OrOpButton;
         private System.Windows.Forms.Button NotButton;
         private System.Windows.Forms.GroupBox groupBox1;

@@ -24,7 +24,7 @@ namespace fuzzytool
             usedInput = new int[NoInput];
             tempRule = new UtilClass1.ruleStruct();
             tempRule.Reset();
-            this.enabelButtons(0, 0, 0,1,0);
+            this.enableButtons(0, 0, 0,1,0);
         }
 
         private void RuleFrm_Load(object sender, EventArgs e)
@@ -39,15 +39,15 @@ namespace fuzzytool
         /// Each argument follows the same rule: 1 enables the control, 0 disables it, and any other
         /// value (2 is used) leaves it unchanged. The Clear button is always enabled here.
         /// </summary>
-        private void enabelButtons(int andBtn, int orBtn, int notBtn, int input, int output)
+        private void enableButtons(int andBtn, int orBtn, int notBtn, int input, int output)
         {
             if (andBtn == 1) 
             {
-                this.AddOpButton.Enabled = true;
+                this.AndOpButton.Enabled = true;
             }
             else if (andBtn == 0)
             {
-                this.AddOpButton.Enabled = false;
+                this.AndOpButton.Enabled = false;
             }
 
             if (orBtn == 1)
@@ -102,7 +102,7 @@ namespace fuzzytool
         {
             this.TempRuleTextBox.Text = "";
             UtilClass1.ruleState = 0;
-            this.enabelButtons(0, 0, 0,1,0);
+            this.enableButtons(0, 0, 0,1,0);
             this.AddRuleButton.Enabled = false;
             this.ClearButton.Enabled = false;
         }
@@ -129,7 +129,7 @@ namespace fuzzytool
             }
             
         }
-        private void AddOpButton_Click(object sender, EventArgs e)
+        private void AndOpButton_Click(object sender, EventArgs e)
         {
             // State 1 means the text ends with a complete input clause, so an operator may follow;
             // state 2 records that the last operator was AND.
@@ -148,7 +148,7 @@ namespace fuzzytool
             // rejected click still changes tempRule.Operator.
             tempRule.Operator = 2;
             
-            this.enabelButtons(0, 0, 0, 1,1);
+            this.enableButtons(0, 0, 0, 1,1);
         }
 
         private void OrOpButton_Click(object sender, EventArgs e)
@@ -165,7 +165,7 @@ namespace fuzzytool
                     
             }
             tempRule.Operator = 1;
-            this.enabelButtons(0, 0, 0, 1, 1);
+            this.enableButtons(0, 0, 0, 1, 1);
         }
 
         private void NotButton_Click(object sender, EventArgs e)
@@ -204,7 +204,7 @@ namespace fuzzytool
 
             }
 
-            this.enabelButtons(2, 2, 0, 2, 2);
+            this.enableButtons(2, 2, 0, 2, 2);
         }
 
         
@@ -269,7 +269,7 @@ namespace fuzzytool
                             tempRule.inputCount = 1;
                             this.disableInput();
 
-                            this.enabelButtons(1, 1, 1, 0, 1);
+                            this.enableButtons(1, 1, 1, 0, 1);
                             break;
                         case 2:
 
@@ -282,7 +282,7 @@ namespace fuzzytool
 
                             // After an AND only AND stays enabled, and after an OR only OR stays
                             // enabled, so a rule cannot mix the two operators.
-                            this.enabelButtons(1, 0, 1,0,1);
+                            this.enableButtons(1, 0, 1,0,1);
                             break;
                         case 3:
                             this.TempRuleTextBox.Text = this.TempRuleTextBox.Text + "(" + this.treeView1.SelectedNode.Parent.Text + " is " + this.treeView1.SelectedNode.Text + ")";
@@ -292,7 +292,7 @@ namespace fuzzytool
                             tempRule.inputCount++;
                             this.disableInput();
 
-                            this.enabelButtons(0, 1, 1,0,1);
+                            this.enableButtons(0, 1, 1,0,1);
                             break;
 
                         case 5:
@@ -313,7 +313,7 @@ namespace fuzzytool
                                 // chosen input is then removed from the new tree by its number.
                                 this.clearUsedInputs();
                                 this.treeView1.Nodes[tempRule.inputList[0] - 1].Remove();
-                                this.enabelButtons(1, 1, 1, 0, 1);
+                                this.enableButtons(1, 1, 1, 0, 1);
                                 break;
                             }
                             break;
@@ -387,7 +387,7 @@ namespace fuzzytool
 
                     // Output stays as it is (2) so another output can still be chosen; NOT is
                     // enabled so the consequent can be negated.
-                    this.enabelButtons(0, 0, 1, 1, 2);
+                    this.enableButtons(0, 0, 1, 1, 2);
                     this.AddRuleButton.Enabled = true;
 
                 }

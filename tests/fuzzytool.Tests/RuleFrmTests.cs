@@ -37,7 +37,7 @@ namespace fuzzytool.Tests
         public void BuildsAddsListsAndDeletesARule()
         {
             PickInput(0, 0);
-            Click(form, "AddOpButton_Click");
+            Click(form, "AndOpButton_Click");
             PickInput(0, 1);
             PickOutput(2);
             Click(form, "AddRuleButton_Click");
