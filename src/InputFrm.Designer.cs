@@ -34,7 +34,7 @@ namespace fuzzytool
 		private System.Windows.Forms.Label Param4Label;
 		private System.Windows.Forms.Button CancelButton;
 		private System.Windows.Forms.Button MultiPrevButton;
-		protected MembershipChartBuilder testf;
+		protected MembershipChartBuilder chartBuilder;
 
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace fuzzytool
 		{
 			InitializeComponent();
 			UtilClass1.FillIterativeCmb(NoInp, "Input", ref this.InputSelCmb);
-			testf = new MembershipChartBuilder();
+			chartBuilder = new MembershipChartBuilder();
 		}
 
 
@@ -76,13 +76,13 @@ namespace fuzzytool
 				UtilClass1.MFTYPEenum mfType;
 				double axisBegin, axisEnd;
 
-				double M1;
-				double M2;
-				double Sigma;
+				double param1;
+				double param2;
+				double param3;
 
-				double InterPtLeft;
-				double InterPtRight;
-				double T3;
+				double param4;
+				double param5;
+				double param6;
 
 
 				// This cast relies on the combo order matching MFTYPEenum. If nothing is selected,
@@ -90,23 +90,23 @@ namespace fuzzytool
 				mfType = (UtilClass1.MFTYPEenum)this.TypeSelCmb.SelectedIndex;
 				axisBegin = UtilClass1.inputList[this.InputSelCmb.SelectedIndex].axisbegin;
 				axisEnd = UtilClass1.inputList[this.InputSelCmb.SelectedIndex].axisend;
-				M1 = 0;
-				M2 = 0;
-				Sigma = 0;
-				InterPtLeft = 0;
-				InterPtRight = 0;
-				T3 = 0;
+				param1 = 0;
+				param2 = 0;
+				param3 = 0;
+				param4 = 0;
+				param5 = 0;
+				param6 = 0;
 
-				M1 = Convert.ToDouble(this.Param1TextBox.Text);
-				M2 = Convert.ToDouble(this.Param2TextBox.Text);
-				Sigma = Convert.ToDouble(this.Param3TextBox.Text);
-				InterPtLeft = Convert.ToDouble(this.Param4TextBox.Text);
-				InterPtRight = Convert.ToDouble(this.Param5TextBox.Text);
-				T3 = Convert.ToDouble(this.Param6TextBox.Text);
+				param1 = Convert.ToDouble(this.Param1TextBox.Text);
+				param2 = Convert.ToDouble(this.Param2TextBox.Text);
+				param3 = Convert.ToDouble(this.Param3TextBox.Text);
+				param4 = Convert.ToDouble(this.Param4TextBox.Text);
+				param5 = Convert.ToDouble(this.Param5TextBox.Text);
+				param6 = Convert.ToDouble(this.Param6TextBox.Text);
 
 
 				chart1.SeriesCollection.Clear();
-				testf.CreateChart(ref this.chart1, mfType, axisBegin, axisEnd, M1, M2, Sigma, InterPtLeft, InterPtRight, T3, 20);
+				chartBuilder.CreateChart(ref this.chart1, mfType, axisBegin, axisEnd, param1, param2, param3, param4, param5, param6, 20);
 				this.chart1.Refresh();
 
 
@@ -316,7 +316,7 @@ namespace fuzzytool
 						// The new type is stored before the parameters are read back. The values
 						// in Mfparams are kept, so switching type reuses the old numbers under the
 						// new labels.
-						UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].MfTp = (global::fuzzytool.UtilClass1.MFTYPEenum)TypeSelCmb.SelectedIndex;
+						UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].MfTp = (UtilClass1.MFTYPEenum)TypeSelCmb.SelectedIndex;
 						this.Param1TextBox.Text = UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[0].ToString();
 						this.Param2TextBox.Text = UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[1].ToString();
 						this.Param3TextBox.Text = UtilClass1.inputList[InputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[2].ToString();
@@ -443,26 +443,26 @@ namespace fuzzytool
 					UtilClass1.MFTYPEenum mfType;
 					double axisBegin;
 					double axisEnd;
-					double M1;
-					double M2;
-					double Sigma;
-					double InterPtLeft;
-					double InterPtRight;
-					double T3;
+					double param1;
+					double param2;
+					double param3;
+					double param4;
+					double param5;
+					double param6;
 
 					mfType = UtilClass1.inputList[curInp].mflist[curMf].MfTp;
 					axisBegin = UtilClass1.inputList[curInp].axisbegin;
 					axisEnd = UtilClass1.inputList[curInp].axisend;
 
-					M1 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[0];
-					M2 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[1];
-					Sigma = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[2];
-					InterPtLeft = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[3];
-					InterPtRight = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[4];
-					T3 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[5];
+					param1 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[0];
+					param2 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[1];
+					param3 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[2];
+					param4 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[3];
+					param5 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[4];
+					param6 = UtilClass1.inputList[curInp].mflist[curMf].Mfparams[5];
 
 
-					testf.CreateChart(ref this.chart1, mfType, axisBegin, axisEnd, M1, M2, Sigma, InterPtLeft, InterPtRight, T3, 50);
+					chartBuilder.CreateChart(ref this.chart1, mfType, axisBegin, axisEnd, param1, param2, param3, param4, param5, param6, 50);
 					this.chart1.Refresh();
 				}
 

@@ -34,7 +34,7 @@ namespace fuzzytool
             chart1.XAxis.Label.Text = "X Axis Label";
             chart1.YAxis.Label.Text = "Y Axis Label";
             chart1.TempDirectory = "temp";
-            chart1.SeriesCollection.Add(getRandomData(chartFunction, begin, end, param1, param2, param3, param4, param5, param6));
+            chart1.SeriesCollection.Add(getBoundSeries(chartFunction, begin, end, param1, param2, param3, param4, param5, param6));
             
             
           
@@ -47,23 +47,23 @@ namespace fuzzytool
         /// points the step is 0.004, and the last x is 0.996. Series 0 is the upper bound and
         /// series 1 the lower.
         /// </summary>
-        private static SeriesCollection getRandomData(UtilClass1.MFTYPEenum chartFunction, double begin, double end, double param1, double param2, double param3, double param4, double param5, double param6)
+        private static SeriesCollection getBoundSeries(UtilClass1.MFTYPEenum chartFunction, double begin, double end, double param1, double param2, double param3, double param4, double param5, double param6)
         {
-            double[][] garrdata = new Double[2][]; 
-            double[][] garrSeries = new Double[2][];
+            double[][] xValues = new Double[2][]; 
+            double[][] yValues = new Double[2][];
             for (int i = 0; i < 2; i++)
             {
-                garrdata[i] = new Double[sampleNo];
+                xValues[i] = new Double[sampleNo];
             }
             for (int i = 0; i < 2; i++)
             {
-                garrSeries[i] = new Double[sampleNo];
+                yValues[i] = new Double[sampleNo];
             }
-            double t = (end - begin) / (float)sampleNo;
+            double t = (end - begin) / sampleNo;
             for (int j = 0; j < sampleNo; j++)
             {
-                garrdata[0][j] = begin + t * j;
-                garrdata[1][j] = begin + t * j;
+                xValues[0][j] = begin + t * j;
+                xValues[1][j] = begin + t * j;
                 switch (chartFunction)
                 {
                     case UtilClass1.MFTYPEenum.GaussMean:
@@ -75,98 +75,95 @@ namespace fuzzytool
                         double c2 = Math.Max(param1, param2);
                         double upper;
                         double lower;
-                        if (garrdata[0][j] >= c1 & garrdata[0][j] <= (c1 + c2) / 2.0)
+                        if (xValues[0][j] >= c1 & xValues[0][j] <= (c1 + c2) / 2.0)
                         {
                             upper = 1;
-                            lower = Math.Exp(-1.0 * 0.5 * Math.Pow((garrdata[0][j] - c2) / sigma, 2));
+                            lower = Math.Exp(-1.0 * 0.5 * Math.Pow((xValues[0][j] - c2) / sigma, 2));
                         }
-                        else if (garrdata[0][j] > (c1 + c2) / 2.0 & garrdata[0][j] <= c2)
+                        else if (xValues[0][j] > (c1 + c2) / 2.0 & xValues[0][j] <= c2)
                         {
                             upper = 1;
-                            lower = Math.Exp(-1.0 * 0.5 * Math.Pow((garrdata[0][j] - c1) / sigma, 2));
+                            lower = Math.Exp(-1.0 * 0.5 * Math.Pow((xValues[0][j] - c1) / sigma, 2));
                         }
                         else
                         {
-                            lower = Math.Exp(-1.0 * 0.5 * Math.Pow((garrdata[0][j] - c2) / sigma, 2));
-                            upper = Math.Exp(-1.0 * 0.5 * Math.Pow((garrdata[0][j] - c1) / sigma, 2));
+                            lower = Math.Exp(-1.0 * 0.5 * Math.Pow((xValues[0][j] - c2) / sigma, 2));
+                            upper = Math.Exp(-1.0 * 0.5 * Math.Pow((xValues[0][j] - c1) / sigma, 2));
                         }
-                        garrSeries[0][j] = Math.Max(upper, lower);
-                        garrSeries[1][j] = Math.Min(upper, lower);
+                        yValues[0][j] = Math.Max(upper, lower);
+                        yValues[1][j] = Math.Min(upper, lower);
                         break;
                     // Same mean with two widths: param2 for the upper curve and param3 for the
                     // lower.
-                    case UtilClass1.MFTYPEenum.GaussDiv://1
-                        garrSeries[0][j] = Math.Exp(-1.0 * 0.5 * Math.Pow((garrdata[0][j] - param1) / param2, 2));
-                        garrSeries[1][j] = Math.Exp(-1.0 * 0.5 * Math.Pow((garrdata[1][j] - param1) / param3, 2));
+                    case UtilClass1.MFTYPEenum.GaussDiv:
+                        yValues[0][j] = Math.Exp(-1.0 * 0.5 * Math.Pow((xValues[0][j] - param1) / param2, 2));
+                        yValues[1][j] = Math.Exp(-1.0 * 0.5 * Math.Pow((xValues[1][j] - param1) / param3, 2));
                         break;
                     // One Gaussian scaled by two heights, param4 for upper and param3 for lower,
                     // each capped at 1.
-                    case UtilClass1.MFTYPEenum.Gaussup://3
-                        //graph 
-                        garrSeries[0][j] = param4*Math.Exp(-1.0 * 0.5 * Math.Pow((garrdata[0][j] - param1) / param2, 2));
-                        garrSeries[1][j] = param3*Math.Exp(-1.0 * 0.5 * Math.Pow((garrdata[1][j] - param1) / param2, 2));
-                        garrSeries[0][j] = Math.Min(1, garrSeries[0][j]);
-                        garrSeries[1][j] = Math.Min(1, garrSeries[1][j]);
+                    case UtilClass1.MFTYPEenum.Gaussup:
+                        yValues[0][j] = param4*Math.Exp(-1.0 * 0.5 * Math.Pow((xValues[0][j] - param1) / param2, 2));
+                        yValues[1][j] = param3*Math.Exp(-1.0 * 0.5 * Math.Pow((xValues[1][j] - param1) / param2, 2));
+                        yValues[0][j] = Math.Min(1, yValues[0][j]);
+                        yValues[1][j] = Math.Min(1, yValues[1][j]);
                         break;
-                    case UtilClass1.MFTYPEenum.Triangular://2
-                        //graph 
+                    case UtilClass1.MFTYPEenum.Triangular:
                        double a1 = param1;
                        double b1 = param2;
                         double c11 = param3;
                        double a2 = param4;
                         double c22 = param5;
                         double b2 = param6;
-                        if (garrdata[0][j] < a1)
-                            garrSeries[0][j] = 0;
-                        if (garrdata[0][j] >= a1 && garrdata[0][j] < c11)
-                            garrSeries[0][j] = (garrdata[0][j] - a1) / (c11 - a1);
-                        if (garrdata[0][j] >= c11 && garrdata[0][j] <= a2)
-                            garrSeries[0][j] = 1;
-                        if (garrdata[0][j] > a2 && garrdata[0][j] <= b2)
-                            garrSeries[0][j] = (b2 - garrdata[0][j]) / (b2 - a2);
-                        if (garrdata[0][j] > b2)
-                            garrSeries[0][j] = 0;
+                        if (xValues[0][j] < a1)
+                            yValues[0][j] = 0;
+                        if (xValues[0][j] >= a1 && xValues[0][j] < c11)
+                            yValues[0][j] = (xValues[0][j] - a1) / (c11 - a1);
+                        if (xValues[0][j] >= c11 && xValues[0][j] <= a2)
+                            yValues[0][j] = 1;
+                        if (xValues[0][j] > a2 && xValues[0][j] <= b2)
+                            yValues[0][j] = (b2 - xValues[0][j]) / (b2 - a2);
+                        if (xValues[0][j] > b2)
+                            yValues[0][j] = 0;
 
                         // The x where the lower triangle's rising edge (b1 to a2) meets its
                         // falling edge (c11 to c22). Values on either side use the matching edge.
                         double temp1 = c22 * (a2 - b1);
                         double temp2 = b1 * (c22 - c11);
-                        double te1 = a2 - b1; //temp3
-                        double te2 = c22 - c11; //temp4
-                        if (garrdata[0][j] <= (temp1 + temp2) / (te1 + te2))
-                            garrSeries[1][j] = (garrdata[0][j] - b1) / (a2 - b1);
-                        if (garrdata[0][j] > (temp1 + temp2) / (te1 + te2))
-                            garrSeries[1][j] = (c22 - garrdata[0][j]) / (c22 - c11);
-                        if (garrdata[0][j] > c22)
-                            garrSeries[1][j] = 0;
-                        if (garrdata[0][j] < b1)
-                            garrSeries[1][j] = 0;
+                        double riseWidth = a2 - b1;
+                        double fallWidth = c22 - c11;
+                        if (xValues[0][j] <= (temp1 + temp2) / (riseWidth + fallWidth))
+                            yValues[1][j] = (xValues[0][j] - b1) / (a2 - b1);
+                        if (xValues[0][j] > (temp1 + temp2) / (riseWidth + fallWidth))
+                            yValues[1][j] = (c22 - xValues[0][j]) / (c22 - c11);
+                        if (xValues[0][j] > c22)
+                            yValues[1][j] = 0;
+                        if (xValues[0][j] < b1)
+                            yValues[1][j] = 0;
                         break;
                     // Triangle u-v-w scaled by the larger and smaller of param4 and param5, capped
                     // at 1. The defaults 0.8 and 1.0 give a lower peak of 0.8.
                     case UtilClass1.MFTYPEenum.Trianup:
-                        //graph 
                         double u = param1;
                         double v = param2;
                         double w = param3;
                         double x = Math.Min(param4, param5);
                         double y = Math.Max(param4, param5);
-                        if (garrdata[0][j] < u)
-                            garrSeries[0][j] = 0;
-                        if (garrdata[0][j] < u)
-                            garrSeries[1][j] = 0;
-                        if ((garrdata[0][j] >= u && garrdata[0][j] <= v))
-                        garrSeries[0][j] = Math.Min(1, y * ((garrdata[0][j] - u) / (v - u)));
-                        if ((garrdata[0][j] >= u && garrdata[0][j] <= v))
-                        garrSeries[1][j] = Math.Min(1, x * ((garrdata[0][j] - u) / (v - u)));
-                        if (garrdata[0][j] >= v && garrdata[0][j] <= w)
-                        garrSeries[0][j] = Math.Min(1, y * ((w - garrdata[0][j]) / (w - v)));
-                        if (garrdata[0][j] >= v && garrdata[0][j] <= w)
-                        garrSeries[1][j] = Math.Min(1, x * ((w - garrdata[0][j]) / (w - v)));
-                        if (garrdata[0][j] > w)
+                        if (xValues[0][j] < u)
+                            yValues[0][j] = 0;
+                        if (xValues[0][j] < u)
+                            yValues[1][j] = 0;
+                        if ((xValues[0][j] >= u && xValues[0][j] <= v))
+                        yValues[0][j] = Math.Min(1, y * ((xValues[0][j] - u) / (v - u)));
+                        if ((xValues[0][j] >= u && xValues[0][j] <= v))
+                        yValues[1][j] = Math.Min(1, x * ((xValues[0][j] - u) / (v - u)));
+                        if (xValues[0][j] >= v && xValues[0][j] <= w)
+                        yValues[0][j] = Math.Min(1, y * ((w - xValues[0][j]) / (w - v)));
+                        if (xValues[0][j] >= v && xValues[0][j] <= w)
+                        yValues[1][j] = Math.Min(1, x * ((w - xValues[0][j]) / (w - v)));
+                        if (xValues[0][j] > w)
                         {
-                            garrSeries[0][j] = 0;
-                            garrSeries[1][j] = 0;
+                            yValues[0][j] = 0;
+                            yValues[1][j] = 0;
                         }
                         break;
                     // Other types leave both series at zero.
@@ -187,8 +184,8 @@ namespace fuzzytool
                 {
                     Element element = new Element();
                     element.Name = "Element " + i;
-                    element.YValue = garrSeries[j][i];
-                    element.XValue = garrdata[j][i];
+                    element.YValue = yValues[j][i];
+                    element.XValue = xValues[j][i];
                     series1.Elements.Add(element);
                 }
                 seriesResult.Add(series1);

@@ -25,7 +25,7 @@ namespace fuzzytool
         private NumericUpDown XFromNumericUpDown1;
         private Button CancelButton;
         private dotnetCHARTING.WinForms.Chart chart1;
-        protected MembershipChartBuilder testf;
+        protected MembershipChartBuilder chartBuilder;
         private Button MultiPrevButton;
         private TextBox Param3TextBox;
         private Label Param3Label;
@@ -1040,7 +1040,7 @@ namespace fuzzytool
             //--pass # of outputs to fill combo box
             UtilClass1.FillIterativeCmb(NoOutput, "OutPut", ref OutputSelCmb);
 
-            testf = new MembershipChartBuilder();
+            chartBuilder = new MembershipChartBuilder();
         }
 
         /// <summary>
@@ -1363,29 +1363,29 @@ namespace fuzzytool
             try
             {
                 UtilClass1.MFTYPEenum enumtype = (UtilClass1.MFTYPEenum)TypeSelCmb.SelectedIndex;
-                double dummyrangefrom = UtilClass1.outputList[OutputSelCmb.SelectedIndex].axisbegin;
-                double dummyrangeto = UtilClass1.outputList[OutputSelCmb.SelectedIndex].axisend;
-                double dummyparam1 = 0, dummyparam2 = 0, dummyparam3 = 0, dummyparam4 = 0, dummyparam5 = 0, dummyparam6 = 0;
+                double rangeFrom = UtilClass1.outputList[OutputSelCmb.SelectedIndex].axisbegin;
+                double rangeTo = UtilClass1.outputList[OutputSelCmb.SelectedIndex].axisend;
+                double param1 = 0, param2 = 0, param3 = 0, param4 = 0, param5 = 0, param6 = 0;
 
-                dummyparam1 = Convert.ToDouble(Param1TextBox.Text);
-                dummyparam2 = Convert.ToDouble(Param2TextBox.Text);
-                dummyparam3 = Convert.ToDouble(Param3TextBox.Text);
-                dummyparam4 = Convert.ToDouble(Param4TextBox.Text);
-                dummyparam5 = Convert.ToDouble(Param5TextBox.Text);
-                dummyparam6 = Convert.ToDouble(Param6TextBox.Text);
+                param1 = Convert.ToDouble(Param1TextBox.Text);
+                param2 = Convert.ToDouble(Param2TextBox.Text);
+                param3 = Convert.ToDouble(Param3TextBox.Text);
+                param4 = Convert.ToDouble(Param4TextBox.Text);
+                param5 = Convert.ToDouble(Param5TextBox.Text);
+                param6 = Convert.ToDouble(Param6TextBox.Text);
                 // The old series are cleared so that only one function is shown. MultiGraph adds
                 // to the chart without clearing in between, so that it overlays all the functions.
                 chart1.SeriesCollection.Clear();
-                testf.CreateChart(ref chart1, 
+                chartBuilder.CreateChart(ref chart1, 
                     enumtype, 
-                    dummyrangefrom, 
-                    dummyrangeto,  
-                    dummyparam1,    
-                    dummyparam2,
-                    dummyparam3, 
-                    dummyparam4,  
-                    dummyparam5, 
-                    dummyparam6,
+                    rangeFrom, 
+                    rangeTo,  
+                    param1,    
+                    param2,
+                    param3, 
+                    param4,  
+                    param5, 
+                    param6,
                     20);
                 chart1.Refresh();
             }
@@ -1455,27 +1455,27 @@ namespace fuzzytool
                 for(i=0;i<UtilClass1.outputList[j].mflist.Length;i++)
                 {
                 UtilClass1.MFTYPEenum enumtype = UtilClass1.outputList[j].mflist[i].MfTp;
-                double dummyrangefrom = UtilClass1.outputList[j].axisbegin;
-                double dummyrangeto = UtilClass1.outputList[j].axisend;
-                double dummyparam1 = 0, dummyparam2 = 0, dummyparam3 = 0, dummyparam4 = 0, dummyparam5 = 0, dummyparam6 = 0;
+                double rangeFrom = UtilClass1.outputList[j].axisbegin;
+                double rangeTo = UtilClass1.outputList[j].axisend;
+                double param1 = 0, param2 = 0, param3 = 0, param4 = 0, param5 = 0, param6 = 0;
 
-                   dummyparam1=UtilClass1.outputList[j].mflist[i].Mfparams[0];
-                   dummyparam2=UtilClass1.outputList[j].mflist[i].Mfparams[1];
-                   dummyparam3=UtilClass1.outputList[j].mflist[i].Mfparams[2];
-                   dummyparam4=UtilClass1.outputList[j].mflist[i].Mfparams[3];
-                   dummyparam5=UtilClass1.outputList[j].mflist[i].Mfparams[4];
-                   dummyparam6=UtilClass1.outputList[j].mflist[i].Mfparams[5];
+                   param1=UtilClass1.outputList[j].mflist[i].Mfparams[0];
+                   param2=UtilClass1.outputList[j].mflist[i].Mfparams[1];
+                   param3=UtilClass1.outputList[j].mflist[i].Mfparams[2];
+                   param4=UtilClass1.outputList[j].mflist[i].Mfparams[3];
+                   param5=UtilClass1.outputList[j].mflist[i].Mfparams[4];
+                   param6=UtilClass1.outputList[j].mflist[i].Mfparams[5];
                 
-                testf.CreateChart(ref chart1, 
+                chartBuilder.CreateChart(ref chart1, 
                     enumtype, 
-                    dummyrangefrom, 
-                    dummyrangeto,  
-                    dummyparam1,    
-                    dummyparam2,
-                    dummyparam3, 
-                    dummyparam4,  
-                    dummyparam5, 
-                    dummyparam6,
+                    rangeFrom, 
+                    rangeTo,  
+                    param1,    
+                    param2,
+                    param3, 
+                    param4,  
+                    param5, 
+                    param6,
                     50);
                 chart1.Refresh();
                 }
