@@ -1123,16 +1123,7 @@ namespace fuzzytool
         {
             try
             {
-                // These constants are indexes into Mfparams and TypeSelCmb items. They are
-                // declared const so they can be used as case labels below.
-                const Int32 c0 = 0;
-                const Int32 c1 = 1;
-                const Int32 c2 = 2;
-                const Int32 c3 = 3;
-                const Int32 c4 = 4;
-                const Int32 c5 = 5;
-
-            switch((changedControl)changedItem)
+            switch(changedItem)
             {      
                 case changedControl.OutputNo:
                     // Assigning a NumericUpDown Value outside its range of -999 to 999 throws
@@ -1147,24 +1138,24 @@ namespace fuzzytool
                     // Setting TypeSelCmb.SelectedIndex fires TypeSelCmb_SelectedIndexChanged,
                     // which writes this type back into the model and refreshes the labels, so the
                     // text boxes below are filled after that handler has run.
-                    TypeSelCmb.SelectedIndex = (int)UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].MfTp;
-                    Param1TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c0].ToString();
-                    Param2TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c1].ToString();
-                    Param3TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c2].ToString();
+                    TypeSelCmb.SelectedIndex = (int)UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].MfTp;
+                    Param1TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[0].ToString();
+                    Param2TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[1].ToString();
+                    Param3TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[2].ToString();
                     // Index 2 (Triangular) uses six parameters and index 4 (triangular uncertain
                     // peak) uses five, so only those types get Param4 and Param5 here, and only
                     // Triangular gets Param6. Index 3 (Gauss uncertain peak) gets Param4 alone.
-                    if (TypeSelCmb.SelectedIndex == c2 || TypeSelCmb.SelectedIndex == c4)
+                    if (TypeSelCmb.SelectedIndex == 2 || TypeSelCmb.SelectedIndex == 4)
                     {
-                        Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c3].ToString();
-                        Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c4].ToString();
-                        if (TypeSelCmb.SelectedIndex == c2)
+                        Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[3].ToString();
+                        Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[4].ToString();
+                        if (TypeSelCmb.SelectedIndex == 2)
                         {
-                            Param6TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[c5].ToString();
+                            Param6TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[5].ToString();
                         }
                     }
-                    else if (TypeSelCmb.SelectedIndex == c3)
-                        Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[c0].Mfparams[c3].ToString();
+                    else if (TypeSelCmb.SelectedIndex == 3)
+                        Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[0].Mfparams[3].ToString();
                     break;
                 case changedControl.AxisRangeFrom:
                     UtilClass1.outputList[OutputSelCmb.SelectedIndex].axisbegin = (double)XFromNumericUpDown1.Value;
@@ -1190,9 +1181,9 @@ namespace fuzzytool
                     }
                     else
                     {
-                        Param1TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c0].ToString();
-                        Param2TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c1].ToString();
-                        Param3TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c2].ToString();                        
+                        Param1TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[0].ToString();
+                        Param2TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[1].ToString();
+                        Param3TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[2].ToString();                        
                         //--change the label too
                         Param4TextBox.Visible = false;
                         Param4Label.Visible = false;
@@ -1202,26 +1193,26 @@ namespace fuzzytool
                         Param6Label.Visible = false;
                         switch (TypeSelCmb.SelectedIndex)
                         {
-                            case c0:
+                            case 0:
                                 Param1Label.Text = "m1";
                                 Param2Label.Text = "m2";
                                 Param3Label.Text = "Sigma";
                                 break;
-                            case c1:
+                            case 1:
                                 Param1Label.Text = "m";
                                 Param2Label.Text = "Sigma1";
                                 Param3Label.Text = "Sigma2";
                                 break;
-                            case c2:
+                            case 2:
                                 Param1Label.Text = "l1";
                                 Param2Label.Text = "l2";
                                 Param3Label.Text = "p1";
                                 Param4Label.Text = "p2";
                                 Param5Label.Text = "r1";
                                 Param6Label.Text = "r2";
-                                Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c3].ToString();
-                                Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c4].ToString();
-                                Param6TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c5].ToString();
+                                Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[3].ToString();
+                                Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[4].ToString();
+                                Param6TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[5].ToString();
                                 Param4TextBox.Visible = true;
                                 Param4Label.Visible = true;
                                 Param5TextBox.Visible = true;
@@ -1229,23 +1220,23 @@ namespace fuzzytool
                                 Param6TextBox.Visible = true;
                                 Param6Label.Visible = true;
                                 break;
-                            case c3:
+                            case 3:
                                 Param1Label.Text = "m";
                                 Param2Label.Text = "Sigma";
                                 Param3Label.Text = "lm";
                                 Param4Label.Text = "um";
-                                Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c3].ToString();
+                                Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[3].ToString();
                                 Param4TextBox.Visible = true;
                                 Param4Label.Visible = true;
                                 break;
-                            case c4:
+                            case 4:
 								Param1Label.Text = "a";
 								Param2Label.Text = "b";
 								Param3Label.Text = "c";
 								Param4Label.Text = "lm";
 								Param5Label.Text = "um";
-								Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c3].ToString();
-								Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c4].ToString();
+								Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[3].ToString();
+								Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[4].ToString();
 								Param4TextBox.Visible = true;
 								Param4Label.Visible = true;
 								Param5TextBox.Visible = true;
@@ -1260,9 +1251,9 @@ namespace fuzzytool
                     // The combo index is cast straight to MFTYPEenum, so the order of the
                     // TypeSelCmb items must match the order of the enum values.
                     UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].MfTp = (UtilClass1.MFTYPEenum)TypeSelCmb.SelectedIndex; 
-                    Param1TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c0].ToString();
-					Param2TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c1].ToString();
-					Param3TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c2].ToString();
+                    Param1TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[0].ToString();
+					Param2TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[1].ToString();
+					Param3TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[2].ToString();
                     //--change the label too
                         Param4TextBox.Visible = false;
                         Param4Label.Visible = false;
@@ -1272,25 +1263,25 @@ namespace fuzzytool
                         Param6Label.Visible = false;
                         switch (TypeSelCmb.SelectedIndex)
                         {
-                            case c0:
+                            case 0:
                                 Param1Label.Text = "m1";
                                 Param2Label.Text = "m2";
                                 Param3Label.Text = "Sigma";
                                 break;
-                            case c1:
+                            case 1:
 								Param1Label.Text = "m";
 								Param2Label.Text = "Sigma1";
 								Param3Label.Text = "Sigma2";
                                 break;
-                            case c2:
+                            case 2:
 								Param1Label.Text = "l1";
 								Param2Label.Text = "l2";
 								Param3Label.Text = "p1";
 								Param4Label.Text = "p2";
 								Param5Label.Text = "r1";
 								Param6Label.Text = "r2";
-								Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c3].ToString();
-								Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c4].ToString();
+								Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[3].ToString();
+								Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[4].ToString();
 								Param6TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[5].ToString();
 								Param4TextBox.Visible = true;
 								Param4Label.Visible = true;
@@ -1299,23 +1290,23 @@ namespace fuzzytool
 								Param6TextBox.Visible = true;
 								Param6Label.Visible = true;
                                 break;
-                            case c3:
+                            case 3:
                                 Param1Label.Text = "m";
                                 Param2Label.Text = "Sigma";
                                 Param3Label.Text = "lm";
                                 Param4Label.Text = "um";
-                                Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c3].ToString();
+                                Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[3].ToString();
                                 Param4TextBox.Visible = true;
                                 Param4Label.Visible = true;
                                 break;
-                            case c4:
+                            case 4:
                                 Param1Label.Text = "a";
 								Param2Label.Text = "b";
 								Param3Label.Text = "c";
 								Param4Label.Text = "lm";
 								Param5Label.Text = "um";
-                                Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c3].ToString();
-								Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c4].ToString();
+                                Param4TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[3].ToString();
+								Param5TextBox.Text = UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[4].ToString();
                                 Param4TextBox.Visible = true;
                                 Param4Label.Visible = true;
                                 Param5TextBox.Visible = true;
@@ -1326,22 +1317,22 @@ namespace fuzzytool
                         }
                     break;
                 case changedControl.MfParam1:
-                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c0] = Convert.ToDouble(Param1TextBox.Text);
+                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[0] = Convert.ToDouble(Param1TextBox.Text);
                     break;
                 case changedControl.MfParam2:
-                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c1] = Convert.ToDouble(Param2TextBox.Text);
+                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[1] = Convert.ToDouble(Param2TextBox.Text);
                     break;
                 case changedControl.MfParam3:
-                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c2] = Convert.ToDouble(Param3TextBox.Text);
+                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[2] = Convert.ToDouble(Param3TextBox.Text);
                     break;
                 case changedControl.MfParam4:
-                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c3] = Convert.ToDouble(Param4TextBox.Text);
+                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[3] = Convert.ToDouble(Param4TextBox.Text);
                     break;
                 case changedControl.MfParam5:
-                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c4] = Convert.ToDouble(Param5TextBox.Text);
+                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[4] = Convert.ToDouble(Param5TextBox.Text);
                     break;
                 case changedControl.MfParam6:
-                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[c5] = Convert.ToDouble(Param6TextBox.Text);
+                    UtilClass1.outputList[OutputSelCmb.SelectedIndex].mflist[MfSelCmb.SelectedIndex].Mfparams[5] = Convert.ToDouble(Param6TextBox.Text);
                     break;
 
             }
