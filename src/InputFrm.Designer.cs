@@ -11,7 +11,7 @@ namespace fuzzytool
 		private System.Windows.Forms.Label MFselLbl;
 		private System.Windows.Forms.Label ParamLbl;
 		private System.Windows.Forms.Label label5;
-		private System.Windows.Forms.GroupBox MianGrp;
+		private System.Windows.Forms.GroupBox MainGrp;
 		private System.Windows.Forms.ComboBox MfSelCmb;
 		private System.Windows.Forms.ComboBox TypeSelCmb;
 		private System.Windows.Forms.Label TypeLbl;
@@ -222,7 +222,7 @@ namespace fuzzytool
 			this.MFselLbl = new System.Windows.Forms.Label();
 			this.InputSelLbl = new System.Windows.Forms.Label();
 			this.label5 = new System.Windows.Forms.Label();
-			this.MianGrp = new System.Windows.Forms.GroupBox();
+			this.MainGrp = new System.Windows.Forms.GroupBox();
 			this.label1 = new System.Windows.Forms.Label();
 			this.XToNumericUpDown2 = new System.Windows.Forms.NumericUpDown();
 			this.XFromNumericUpDown1 = new System.Windows.Forms.NumericUpDown();
@@ -232,7 +232,7 @@ namespace fuzzytool
 			((System.ComponentModel.ISupportInitialize)(this.chart1)).BeginInit();
 			this.MfGrp.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.MfNoNumericUpDown)).BeginInit();
-			this.MianGrp.SuspendLayout();
+			this.MainGrp.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.XToNumericUpDown2)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.XFromNumericUpDown1)).BeginInit();
 			this.SuspendLayout();
@@ -860,21 +860,21 @@ namespace fuzzytool
 			this.label5.TabIndex = 6;
 			this.label5.Text = "Axis";
 			// 
-			// MianGrp
+			// MainGrp
 			// 
-			this.MianGrp.Controls.Add(this.label1);
-			this.MianGrp.Controls.Add(this.XToNumericUpDown2);
-			this.MianGrp.Controls.Add(this.XFromNumericUpDown1);
-			this.MianGrp.Controls.Add(this.InputSelCmb);
-			this.MianGrp.Controls.Add(this.InputSelLbl);
-			this.MianGrp.Controls.Add(this.label5);
-			this.MianGrp.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.MianGrp.Location = new System.Drawing.Point(12, 12);
-			this.MianGrp.Name = "MianGrp";
-			this.MianGrp.Size = new System.Drawing.Size(268, 114);
-			this.MianGrp.TabIndex = 0;
-			this.MianGrp.TabStop = false;
-			this.MianGrp.Text = "Main";
+			this.MainGrp.Controls.Add(this.label1);
+			this.MainGrp.Controls.Add(this.XToNumericUpDown2);
+			this.MainGrp.Controls.Add(this.XFromNumericUpDown1);
+			this.MainGrp.Controls.Add(this.InputSelCmb);
+			this.MainGrp.Controls.Add(this.InputSelLbl);
+			this.MainGrp.Controls.Add(this.label5);
+			this.MainGrp.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.MainGrp.Location = new System.Drawing.Point(12, 12);
+			this.MainGrp.Name = "MainGrp";
+			this.MainGrp.Size = new System.Drawing.Size(268, 114);
+			this.MainGrp.TabIndex = 0;
+			this.MainGrp.TabStop = false;
+			this.MainGrp.Text = "Main";
 			// 
 			// label1
 			// 
@@ -979,7 +979,7 @@ namespace fuzzytool
 			this.ClientSize = new System.Drawing.Size(852, 666);
 			this.Controls.Add(this.MultiPrevButton);
 			this.Controls.Add(this.CancelButton);
-			this.Controls.Add(this.MianGrp);
+			this.Controls.Add(this.MainGrp);
 			this.Controls.Add(this.MfGrp);
 			this.Controls.Add(this.chart1);
 			this.MaximizeBox = false;
@@ -992,8 +992,8 @@ namespace fuzzytool
 			this.MfGrp.ResumeLayout(false);
 			this.MfGrp.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.MfNoNumericUpDown)).EndInit();
-			this.MianGrp.ResumeLayout(false);
-			this.MianGrp.PerformLayout();
+			this.MainGrp.ResumeLayout(false);
+			this.MainGrp.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.XToNumericUpDown2)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.XFromNumericUpDown1)).EndInit();
 			this.ResumeLayout(false);

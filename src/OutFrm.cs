@@ -8,7 +8,7 @@ namespace fuzzytool
 {
     public class OutFrm : Form
     {
-        private GroupBox MianGrp;
+        private GroupBox MainGrp;
         private ComboBox OutputSelCmb;
         private Label OutSelLbl;
         private Label label5;
@@ -206,7 +206,7 @@ namespace fuzzytool
             dotnetCHARTING.WinForms.AxisTick axisTick8 = new dotnetCHARTING.WinForms.AxisTick();
             dotnetCHARTING.WinForms.Line line41 = new dotnetCHARTING.WinForms.Line();
             dotnetCHARTING.WinForms.Line line42 = new dotnetCHARTING.WinForms.Line();
-            this.MianGrp = new System.Windows.Forms.GroupBox();
+            this.MainGrp = new System.Windows.Forms.GroupBox();
             this.label1 = new System.Windows.Forms.Label();
             this.XToNumericUpDown2 = new System.Windows.Forms.NumericUpDown();
             this.XFromNumericUpDown1 = new System.Windows.Forms.NumericUpDown();
@@ -237,7 +237,7 @@ namespace fuzzytool
             this.CancelButton = new System.Windows.Forms.Button();
             this.chart1 = new dotnetCHARTING.WinForms.Chart();
             this.MultiPrevButton = new System.Windows.Forms.Button();
-            this.MianGrp.SuspendLayout();
+            this.MainGrp.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.XToNumericUpDown2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.XFromNumericUpDown1)).BeginInit();
             this.MfGrp.SuspendLayout();
@@ -246,21 +246,21 @@ namespace fuzzytool
             ((System.ComponentModel.ISupportInitialize)(this.chart1)).BeginInit();
             this.SuspendLayout();
             // 
-            // MianGrp
+            // MainGrp
             // 
-            this.MianGrp.Controls.Add(this.label1);
-            this.MianGrp.Controls.Add(this.XToNumericUpDown2);
-            this.MianGrp.Controls.Add(this.XFromNumericUpDown1);
-            this.MianGrp.Controls.Add(this.OutputSelCmb);
-            this.MianGrp.Controls.Add(this.OutSelLbl);
-            this.MianGrp.Controls.Add(this.label5);
-            this.MianGrp.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.MianGrp.Location = new System.Drawing.Point(23, 23);
-            this.MianGrp.Name = "MianGrp";
-            this.MianGrp.Size = new System.Drawing.Size(268, 94);
-            this.MianGrp.TabIndex = 10;
-            this.MianGrp.TabStop = false;
-            this.MianGrp.Text = "Main";
+            this.MainGrp.Controls.Add(this.label1);
+            this.MainGrp.Controls.Add(this.XToNumericUpDown2);
+            this.MainGrp.Controls.Add(this.XFromNumericUpDown1);
+            this.MainGrp.Controls.Add(this.OutputSelCmb);
+            this.MainGrp.Controls.Add(this.OutSelLbl);
+            this.MainGrp.Controls.Add(this.label5);
+            this.MainGrp.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MainGrp.Location = new System.Drawing.Point(23, 23);
+            this.MainGrp.Name = "MainGrp";
+            this.MainGrp.Size = new System.Drawing.Size(268, 94);
+            this.MainGrp.TabIndex = 10;
+            this.MainGrp.TabStop = false;
+            this.MainGrp.Text = "Main";
             // 
             // label1
             // 
@@ -1001,7 +1001,7 @@ namespace fuzzytool
             this.Controls.Add(this.MultiPrevButton);
             this.Controls.Add(this.chart1);
             this.Controls.Add(this.CancelButton);
-            this.Controls.Add(this.MianGrp);
+            this.Controls.Add(this.MainGrp);
             this.Controls.Add(this.MfGrp);
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(888, 660);
@@ -1009,8 +1009,8 @@ namespace fuzzytool
             this.Name = "OutFrm";
             this.Text = "Output";
             this.Load += new System.EventHandler(this.OutFrm_Load);
-            this.MianGrp.ResumeLayout(false);
-            this.MianGrp.PerformLayout();
+            this.MainGrp.ResumeLayout(false);
+            this.MainGrp.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.XToNumericUpDown2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.XFromNumericUpDown1)).EndInit();
             this.MfGrp.ResumeLayout(false);
