@@ -146,9 +146,7 @@ namespace fuzzytool
             cmbBox.Items.Clear();
             for (int i = 0; i < MfNo; i++)
             {
-                int temp = i + 1;
-                string mystr = startWith + (temp).ToString();
-                cmbBox.Items.Add(mystr);
+                cmbBox.Items.Add(startWith + (i + 1));
             }
         }
 
